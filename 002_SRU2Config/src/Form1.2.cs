@@ -559,6 +559,7 @@ namespace SRU2Config
             txt3Reg12.Text = mbRegs[1105].ToString();
             txtCitiPollID.Text = mbRegs[1106].ToString();
             txtCitiPollRate.Text = mbRegs[1108].ToString();
+            txtCitiEn.Text = (mbRegs[1107] == 1) ? "Enabled" : "Disabled";
 
             //update tooltype display
             if (mbRegs[1003] > 0)

@@ -267,19 +267,19 @@ namespace SRU2Config
                 }
             }
 
-            // Ctrl+Alt+Shift+A flips showIXBETRO. Turning it off returns to tbUser and sets the
+            // Ctrl+Alt+Shift+A flips showADCM. Turning it off returns to tbUser and sets the
             // picture, while turning it on selects tabPage1.
             if (e.KeyCode == Keys.A && e.Alt && e.Control && e.Shift)
             {
-                if (showIXBETRO == true)
+                if (showADCM == true)
                 {
-                    showIXBETRO = false;
+                    showADCM = false;
                     tbMain.SelectedTab = tbUser;
                     pictureBox1.Image = WindowsFormsApplication1.Properties.Resources.IXBETRO;
                 }
                 else
                 {
-                    showIXBETRO = true;
+                    showADCM = true;
                     tbMain.SelectedTab = tabPage1;
                 }
             }

@@ -1,4 +1,4 @@
-namespace SRU2Config.Properties {
+namespace WindowsFormsApplication1.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -44,6 +44,46 @@ namespace SRU2Config.Properties {
             }
             set {
                 resourceCulture = value;
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap ADCM {
+            get {
+                object obj = ResourceManager.GetObject("ADCM", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Bitmap1 {
+            get {
+                object obj = ResourceManager.GetObject("Bitmap1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap IXBETRO {
+            get {
+                object obj = ResourceManager.GetObject("IXBETRO", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap SRU3 {
+            get {
+                object obj = ResourceManager.GetObject("SRU3", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
     }
