@@ -2154,8 +2154,23 @@ partial class Form1 {
         // numMBGap
         // 
         this.numMBGap.Location = new System.Drawing.Point(190, 60);
+        this.numMBGap.Maximum = new decimal(new int[] {
+        2000,
+        0,
+        0,
+        0});
+        this.numMBGap.Minimum = new decimal(new int[] {
+        2,
+        0,
+        0,
+        0});
         this.numMBGap.Name = "numMBGap";
         this.numMBGap.Size = new System.Drawing.Size(90, 20);
+        this.numMBGap.Value = new decimal(new int[] {
+        2,
+        0,
+        0,
+        0});
         // 
         // txtMBID
         // 
