@@ -156,6 +156,8 @@ namespace SRU2Config.Tests
         public readonly List<byte[]> Sent = new List<byte[]>();
         public readonly Modbus.WriteDelegate Writer;
         public readonly Modbus.ReaderDelegate Reader;
+        /// <summary>Spoils the CRC of each function 16 frame, which the unit then ignores.</summary>
+        public bool CorruptWrites;
         private readonly TcpClient client = new TcpClient();
 
         public Link()
@@ -166,8 +168,10 @@ namespace SRU2Config.Tests
             NetworkStream stream = client.GetStream();
             Writer = (b, o, c) =>
             {
-                Sent.Add(b.Skip(o).Take(c).ToArray());
-                stream.Write(b, o, c);
+                byte[] frame = b.Skip(o).Take(c).ToArray();
+                Sent.Add(frame);
+                if (CorruptWrites && frame[1] == 16) frame[c - 1] ^= 0xFF;
+                stream.Write(frame, 0, c);
             };
             Reader = stream.Read;
         }
