@@ -206,6 +206,9 @@ namespace SRU2Config.Tests
                 Assert.Equal("200", rig.Text("txtLPF"));
                 Assert.Equal(100, lpf.Value);
                 Assert.Equal(Color.LightGreen, lpf.BackColor);
+                rig.C<ComboBox>("cmbMBBaud").Text = "";
+                rig.Tick();
+                Assert.Equal("", rig.Text("cmbMBBaud"));
             }
         }
 
