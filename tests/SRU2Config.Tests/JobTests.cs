@@ -158,7 +158,7 @@ namespace SRU2Config.Tests
                 Assert.Equal("Open Circuit", rig.Text("txtDHComms"));
                 Assert.Contains("Borets compatibility mode", rig.Text("textBoxCrap"));
                 Assert.Equal("12/13/26 09:05:01", rig.Text("txtTimeNow"));
-                Assert.Equal(DateTime.Now.ToString("MM/dd/yy"), rig.Text("txtTimePc").Substring(0, 8));
+                Assert.Equal(DateTime.Now.ToString("MM'/'dd'/'yy"), rig.Text("txtTimePc").Substring(0, 8));
             }
         }
 
