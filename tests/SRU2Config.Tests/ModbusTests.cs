@@ -106,8 +106,8 @@ namespace SRU2Config.Tests
             Assert.Equal(0, mb.SendNextQueuedCmd(Write));
             FieldInfo queueField = typeof(Modbus).GetField("waitingQueue", BindingFlags.NonPublic | BindingFlags.Instance);
             object queue = queueField.GetValue(mb);
-            queue.GetType().GetField("next").SetValue(queue, (byte)253);
-            queue.GetType().GetField("end").SetValue(queue, (byte)253);
+            queue.GetType().GetField("next").SetValue(queue, (byte)254);
+            queue.GetType().GetField("end").SetValue(queue, (byte)254);
             queueField.SetValue(mb, queue);
 
             ushort[] data = { 1, 2 };
