@@ -38,13 +38,7 @@ namespace SRU2Config.Tests
         [Fact]
         public void Job02_SerialLinkPollsOverCom1_AndTheSetupDialogSetsThePort()
         {
-            var unit = new UnitStandIn(0);
-            unit[1016] = 3;
-            unit[1001] = 100;
-            unit[1106] = 1;
-            unit[1108] = 500;
-            unit[201] = 4321;
-            unit.Start();
+            UnitStandIn unit = Rig.StartUnit(201, 4321);
             string com1 = Path.Combine(Directory.GetCurrentDirectory(), "COM1");
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,link=" + com1 + ",raw,echo=0 tcp:127.0.0.1:" + unit.Port) { UseShellExecute = false });
             Form1 form = null;
@@ -91,13 +85,7 @@ namespace SRU2Config.Tests
         [Fact]
         public void Job03_EthernetPolls_AndTheDialogRebuildsTheConnection()
         {
-            var other = new UnitStandIn(0);
-            other[1016] = 3;
-            other[1001] = 100;
-            other[1106] = 1;
-            other[1108] = 500;
-            other[201] = 2222;
-            other.Start();
+            UnitStandIn other = Rig.StartUnit(201, 2222);
             try
             {
                 using (var rig = new Rig(201, 1111))

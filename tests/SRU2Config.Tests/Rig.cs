@@ -83,21 +83,31 @@ namespace SRU2Config.Tests
     /// </summary>
     sealed class Rig : IDisposable
     {
-        public readonly UnitStandIn Unit = new UnitStandIn(0);
+        public readonly UnitStandIn Unit;
         public readonly Form1 Form = new Form1();
+
+        /// <summary>
+        /// Starts a stand-in on a free port with the register pairs given (address, value), on top
+        /// of values that keep the first seeding of the on-deck editors in range.
+        /// </summary>
+        public static UnitStandIn StartUnit(params int[] registers)
+        {
+            var unit = new UnitStandIn(0);
+            unit[1016] = 3;
+            unit[1001] = 100;
+            unit[1106] = 1;
+            unit[1108] = 500;
+            for (int i = 0; i + 1 < registers.Length; i += 2)
+            {
+                unit[registers[i]] = (ushort)registers[i + 1];
+            }
+            unit.Start();
+            return unit;
+        }
 
         public Rig(params int[] registers)
         {
-            // Values that keep the first seeding of the on-deck editors in range.
-            Unit[1016] = 3;
-            Unit[1001] = 100;
-            Unit[1106] = 1;
-            Unit[1108] = 500;
-            for (int i = 0; i + 1 < registers.Length; i += 2)
-            {
-                Unit[registers[i]] = (ushort)registers[i + 1];
-            }
-            Unit.Start();
+            Unit = StartUnit(registers);
             Form.Show();
             IPEndPoint ip = Priv.Get<IPEndPoint>(Form, "newIpPort");
             ip.Address = IPAddress.Loopback;
