@@ -181,13 +181,12 @@ namespace SRU2Config.Stubs
         {
             int port = 9764;
             byte id = 1;
-            UnitStandIn unit = null;
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--port") port = Number(args[++i]);
                 else if (args[i] == "--id") id = (byte)Number(args[++i]);
             }
-            unit = new UnitStandIn(port);
+            UnitStandIn unit = new UnitStandIn(port);
             unit.UnitId = id;
             foreach (string arg in args)
             {

@@ -120,7 +120,7 @@ namespace SRU2Config.Tests
         {
             using (var rig = new Rig(200, 39, 202, 12, 201, 1234, 1062, 3, 1035, 11, 1029, 21, 1018, 1, 1019, 10,
                 1027, 502, 1017, 19200, 1015, 7, 1070, 5, 1003, 9, 1005, 3, 0, 123, 3, 7, 1006, 55, 1150, 0x7AA3,
-                214, 5000, 1057, 'S', 1058, 'I', 1059, 'T', 1060, 'E', 97, 2, 1066, 3499,
+                214, 5000, 1057, 'S', 1058, 'I', 1059, 'T', 1060, 'E', 97, 2, 1066, 3499, 1107, 1,
                 83, 26, 84, 12, 85, 13, 86, 9, 87, 5, 88, 1))
             {
                 rig.Tick();
@@ -136,6 +136,7 @@ namespace SRU2Config.Tests
                 Assert.Equal("19200", rig.Text("txtMBBaud2"));
                 Assert.Equal("7", rig.Text("txtMBID"));
                 Assert.Equal("5", rig.Text("txt1Reg1"));
+                Assert.Equal("Enabled", rig.Text("txtCitiEn"));
                 Assert.Equal("2F", rig.Text("txtTooltype"));
                 Assert.Equal("8000", rig.Text("txtPSI"));
                 Assert.Equal("12.3", rig.Text("txtDHValue1"));
