@@ -87,16 +87,11 @@ namespace SRU2Config.Tests
         public readonly Form1 Form = new Form1();
 
         /// <summary>
-        /// Starts a stand-in on a free port with the register pairs given (address, value), on top
-        /// of values that keep the first seeding of the on-deck editors in range.
+        /// Starts a stand-in on a free port with the register pairs given (address, value).
         /// </summary>
         public static UnitStandIn StartUnit(params int[] registers)
         {
             var unit = new UnitStandIn(0);
-            unit[1016] = 3;
-            unit[1001] = 100;
-            unit[1106] = 1;
-            unit[1108] = 500;
             for (int i = 0; i + 1 < registers.Length; i += 2)
             {
                 unit[registers[i]] = (ushort)registers[i + 1];
