@@ -1225,8 +1225,18 @@ partial class Form1 {
         // numSetVoltageEE
         // 
         this.numSetVoltageEE.Location = new System.Drawing.Point(220, 298);
+        this.numSetVoltageEE.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numSetVoltageEE.Name = "numSetVoltageEE";
         this.numSetVoltageEE.Size = new System.Drawing.Size(90, 20);
+        this.numSetVoltageEE.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label14
         // 
@@ -1238,8 +1248,18 @@ partial class Form1 {
         // numSetVoltageRam
         // 
         this.numSetVoltageRam.Location = new System.Drawing.Point(220, 272);
+        this.numSetVoltageRam.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numSetVoltageRam.Name = "numSetVoltageRam";
         this.numSetVoltageRam.Size = new System.Drawing.Size(90, 20);
+        this.numSetVoltageRam.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // chkMCFactoryClear
         // 
@@ -1272,8 +1292,18 @@ partial class Form1 {
         // numTarget
         // 
         this.numTarget.Location = new System.Drawing.Point(220, 246);
+        this.numTarget.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numTarget.Name = "numTarget";
         this.numTarget.Size = new System.Drawing.Size(90, 20);
+        this.numTarget.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // btnSendConfigFactory
         // 
@@ -1827,14 +1857,34 @@ partial class Form1 {
         // numVolatile8
         // 
         this.numVolatile8.Location = new System.Drawing.Point(190, 190);
+        this.numVolatile8.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile8.Name = "numVolatile8";
         this.numVolatile8.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile8.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numVolatile4
         // 
         this.numVolatile4.Location = new System.Drawing.Point(190, 86);
+        this.numVolatile4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile4.Name = "numVolatile4";
         this.numVolatile4.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtVolatile5
         // 
@@ -1858,8 +1908,18 @@ partial class Form1 {
         // numVolatile6
         // 
         this.numVolatile6.Location = new System.Drawing.Point(190, 138);
+        this.numVolatile6.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile6.Name = "numVolatile6";
         this.numVolatile6.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile6.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label52
         // 
@@ -1871,14 +1931,34 @@ partial class Form1 {
         // numVolatile7
         // 
         this.numVolatile7.Location = new System.Drawing.Point(190, 164);
+        this.numVolatile7.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile7.Name = "numVolatile7";
         this.numVolatile7.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile7.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numVolatile2
         // 
         this.numVolatile2.Location = new System.Drawing.Point(190, 34);
+        this.numVolatile2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile2.Name = "numVolatile2";
         this.numVolatile2.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label54
         // 
@@ -1890,14 +1970,34 @@ partial class Form1 {
         // numVolatile3
         // 
         this.numVolatile3.Location = new System.Drawing.Point(190, 60);
+        this.numVolatile3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile3.Name = "numVolatile3";
         this.numVolatile3.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numVolatile5
         // 
         this.numVolatile5.Location = new System.Drawing.Point(190, 112);
+        this.numVolatile5.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile5.Name = "numVolatile5";
         this.numVolatile5.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile5.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label50
         // 
@@ -1909,8 +2009,18 @@ partial class Form1 {
         // numVolatile1
         // 
         this.numVolatile1.Location = new System.Drawing.Point(190, 8);
+        this.numVolatile1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numVolatile1.Name = "numVolatile1";
         this.numVolatile1.Size = new System.Drawing.Size(90, 20);
+        this.numVolatile1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbUserStatic
         // 
@@ -2010,14 +2120,34 @@ partial class Form1 {
         // numStatic8
         // 
         this.numStatic8.Location = new System.Drawing.Point(190, 190);
+        this.numStatic8.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic8.Name = "numStatic8";
         this.numStatic8.Size = new System.Drawing.Size(90, 20);
+        this.numStatic8.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numStatic4
         // 
         this.numStatic4.Location = new System.Drawing.Point(190, 86);
+        this.numStatic4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic4.Name = "numStatic4";
         this.numStatic4.Size = new System.Drawing.Size(90, 20);
+        this.numStatic4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtStatic5
         // 
@@ -2041,8 +2171,18 @@ partial class Form1 {
         // numStatic6
         // 
         this.numStatic6.Location = new System.Drawing.Point(190, 138);
+        this.numStatic6.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic6.Name = "numStatic6";
         this.numStatic6.Size = new System.Drawing.Size(90, 20);
+        this.numStatic6.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label63
         // 
@@ -2054,14 +2194,34 @@ partial class Form1 {
         // numStatic7
         // 
         this.numStatic7.Location = new System.Drawing.Point(190, 164);
+        this.numStatic7.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic7.Name = "numStatic7";
         this.numStatic7.Size = new System.Drawing.Size(90, 20);
+        this.numStatic7.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numStatic2
         // 
         this.numStatic2.Location = new System.Drawing.Point(190, 34);
+        this.numStatic2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic2.Name = "numStatic2";
         this.numStatic2.Size = new System.Drawing.Size(90, 20);
+        this.numStatic2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label64
         // 
@@ -2073,14 +2233,34 @@ partial class Form1 {
         // numStatic3
         // 
         this.numStatic3.Location = new System.Drawing.Point(190, 60);
+        this.numStatic3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic3.Name = "numStatic3";
         this.numStatic3.Size = new System.Drawing.Size(90, 20);
+        this.numStatic3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numStatic5
         // 
         this.numStatic5.Location = new System.Drawing.Point(190, 112);
+        this.numStatic5.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic5.Name = "numStatic5";
         this.numStatic5.Size = new System.Drawing.Size(90, 20);
+        this.numStatic5.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label65
         // 
@@ -2092,8 +2272,18 @@ partial class Form1 {
         // numStatic1
         // 
         this.numStatic1.Location = new System.Drawing.Point(190, 8);
+        this.numStatic1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numStatic1.Name = "numStatic1";
         this.numStatic1.Size = new System.Drawing.Size(90, 20);
+        this.numStatic1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbSerial
         // 
@@ -2159,18 +2349,8 @@ partial class Form1 {
         0,
         0,
         0});
-        this.numMBGap.Minimum = new decimal(new int[] {
-        2,
-        0,
-        0,
-        0});
         this.numMBGap.Name = "numMBGap";
         this.numMBGap.Size = new System.Drawing.Size(90, 20);
-        this.numMBGap.Value = new decimal(new int[] {
-        2,
-        0,
-        0,
-        0});
         // 
         // txtMBID
         // 
@@ -2193,8 +2373,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.numMBID.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numMBID.Name = "numMBID";
         this.numMBID.Size = new System.Drawing.Size(90, 20);
+        this.numMBID.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbIP
         // 
@@ -2255,14 +2445,34 @@ partial class Form1 {
         // numIPPort2
         // 
         this.numIPPort2.Location = new System.Drawing.Point(492, 140);
+        this.numIPPort2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPPort2.Name = "numIPPort2";
         this.numIPPort2.Size = new System.Drawing.Size(90, 20);
+        this.numIPPort2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numIPPort
         // 
         this.numIPPort.Location = new System.Drawing.Point(190, 140);
+        this.numIPPort.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPPort.Name = "numIPPort";
         this.numIPPort.Size = new System.Drawing.Size(90, 20);
+        this.numIPPort.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPAddr1
         // 
@@ -2306,14 +2516,34 @@ partial class Form1 {
         // numIPNM4
         // 
         this.numIPNM4.Location = new System.Drawing.Point(492, 112);
+        this.numIPNM4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPNM4.Name = "numIPNM4";
         this.numIPNM4.Size = new System.Drawing.Size(90, 20);
+        this.numIPNM4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numIPAddr1
         // 
         this.numIPAddr1.Location = new System.Drawing.Point(190, 34);
+        this.numIPAddr1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPAddr1.Name = "numIPAddr1";
         this.numIPAddr1.Size = new System.Drawing.Size(90, 20);
+        this.numIPAddr1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPAddr3
         // 
@@ -2338,8 +2568,18 @@ partial class Form1 {
         // numIPNM3
         // 
         this.numIPNM3.Location = new System.Drawing.Point(492, 86);
+        this.numIPNM3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPNM3.Name = "numIPNM3";
         this.numIPNM3.Size = new System.Drawing.Size(90, 20);
+        this.numIPNM3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPAddr4
         // 
@@ -2357,14 +2597,34 @@ partial class Form1 {
         // numIPAddr2
         // 
         this.numIPAddr2.Location = new System.Drawing.Point(190, 60);
+        this.numIPAddr2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPAddr2.Name = "numIPAddr2";
         this.numIPAddr2.Size = new System.Drawing.Size(90, 20);
+        this.numIPAddr2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numIPNM2
         // 
         this.numIPNM2.Location = new System.Drawing.Point(492, 60);
+        this.numIPNM2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPNM2.Name = "numIPNM2";
         this.numIPNM2.Size = new System.Drawing.Size(90, 20);
+        this.numIPNM2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPNM1
         // 
@@ -2389,8 +2649,18 @@ partial class Form1 {
         // numIPNM1
         // 
         this.numIPNM1.Location = new System.Drawing.Point(492, 34);
+        this.numIPNM1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPNM1.Name = "numIPNM1";
         this.numIPNM1.Size = new System.Drawing.Size(90, 20);
+        this.numIPNM1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPNM2
         // 
@@ -2408,8 +2678,18 @@ partial class Form1 {
         // numIPAddr3
         // 
         this.numIPAddr3.Location = new System.Drawing.Point(190, 86);
+        this.numIPAddr3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPAddr3.Name = "numIPAddr3";
         this.numIPAddr3.Size = new System.Drawing.Size(90, 20);
+        this.numIPAddr3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txtIPPort2
         // 
@@ -2432,8 +2712,18 @@ partial class Form1 {
         // numIPAddr4
         // 
         this.numIPAddr4.Location = new System.Drawing.Point(190, 112);
+        this.numIPAddr4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numIPAddr4.Name = "numIPAddr4";
         this.numIPAddr4.Size = new System.Drawing.Size(90, 20);
+        this.numIPAddr4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label39
         // 
@@ -2483,8 +2773,18 @@ partial class Form1 {
         // numAn1Out2
         // 
         this.numAn1Out2.Location = new System.Drawing.Point(180, 112);
+        this.numAn1Out2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn1Out2.Name = "numAn1Out2";
         this.numAn1Out2.Size = new System.Drawing.Size(90, 20);
+        this.numAn1Out2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label24
         // 
@@ -2508,8 +2808,18 @@ partial class Form1 {
         // numAn1Out1
         // 
         this.numAn1Out1.Location = new System.Drawing.Point(180, 86);
+        this.numAn1Out1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn1Out1.Name = "numAn1Out1";
         this.numAn1Out1.Size = new System.Drawing.Size(90, 20);
+        this.numAn1Out1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label4
         // 
@@ -2527,14 +2837,34 @@ partial class Form1 {
         // numAn1Reg
         // 
         this.numAn1Reg.Location = new System.Drawing.Point(180, 8);
+        this.numAn1Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn1Reg.Name = "numAn1Reg";
         this.numAn1Reg.Size = new System.Drawing.Size(90, 20);
+        this.numAn1Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numAn1PV2
         // 
         this.numAn1PV2.Location = new System.Drawing.Point(180, 60);
+        this.numAn1PV2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn1PV2.Name = "numAn1PV2";
         this.numAn1PV2.Size = new System.Drawing.Size(90, 20);
+        this.numAn1PV2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label5
         // 
@@ -2572,8 +2902,18 @@ partial class Form1 {
         // numAn1PV1
         // 
         this.numAn1PV1.Location = new System.Drawing.Point(180, 34);
+        this.numAn1PV1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn1PV1.Name = "numAn1PV1";
         this.numAn1PV1.Size = new System.Drawing.Size(90, 20);
+        this.numAn1PV1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbAn2
         // 
@@ -2600,8 +2940,18 @@ partial class Form1 {
         // numAn2Out2
         // 
         this.numAn2Out2.Location = new System.Drawing.Point(180, 112);
+        this.numAn2Out2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn2Out2.Name = "numAn2Out2";
         this.numAn2Out2.Size = new System.Drawing.Size(90, 20);
+        this.numAn2Out2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label8
         // 
@@ -2625,8 +2975,18 @@ partial class Form1 {
         // numAn2Out1
         // 
         this.numAn2Out1.Location = new System.Drawing.Point(180, 86);
+        this.numAn2Out1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn2Out1.Name = "numAn2Out1";
         this.numAn2Out1.Size = new System.Drawing.Size(90, 20);
+        this.numAn2Out1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label12
         // 
@@ -2644,14 +3004,34 @@ partial class Form1 {
         // numAn2Reg
         // 
         this.numAn2Reg.Location = new System.Drawing.Point(180, 8);
+        this.numAn2Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn2Reg.Name = "numAn2Reg";
         this.numAn2Reg.Size = new System.Drawing.Size(90, 20);
+        this.numAn2Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numAn2PV2
         // 
         this.numAn2PV2.Location = new System.Drawing.Point(180, 60);
+        this.numAn2PV2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn2PV2.Name = "numAn2PV2";
         this.numAn2PV2.Size = new System.Drawing.Size(90, 20);
+        this.numAn2PV2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label13
         // 
@@ -2689,8 +3069,18 @@ partial class Form1 {
         // numAn2PV1
         // 
         this.numAn2PV1.Location = new System.Drawing.Point(180, 34);
+        this.numAn2PV1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn2PV1.Name = "numAn2PV1";
         this.numAn2PV1.Size = new System.Drawing.Size(90, 20);
+        this.numAn2PV1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbAn3
         // 
@@ -2717,8 +3107,18 @@ partial class Form1 {
         // numAn3Out2
         // 
         this.numAn3Out2.Location = new System.Drawing.Point(180, 112);
+        this.numAn3Out2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn3Out2.Name = "numAn3Out2";
         this.numAn3Out2.Size = new System.Drawing.Size(90, 20);
+        this.numAn3Out2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label17
         // 
@@ -2742,8 +3142,18 @@ partial class Form1 {
         // numAn3Out1
         // 
         this.numAn3Out1.Location = new System.Drawing.Point(180, 86);
+        this.numAn3Out1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn3Out1.Name = "numAn3Out1";
         this.numAn3Out1.Size = new System.Drawing.Size(90, 20);
+        this.numAn3Out1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label18
         // 
@@ -2761,14 +3171,34 @@ partial class Form1 {
         // numAn3Reg
         // 
         this.numAn3Reg.Location = new System.Drawing.Point(180, 8);
+        this.numAn3Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn3Reg.Name = "numAn3Reg";
         this.numAn3Reg.Size = new System.Drawing.Size(90, 20);
+        this.numAn3Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numAn3PV2
         // 
         this.numAn3PV2.Location = new System.Drawing.Point(180, 60);
+        this.numAn3PV2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn3PV2.Name = "numAn3PV2";
         this.numAn3PV2.Size = new System.Drawing.Size(90, 20);
+        this.numAn3PV2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label19
         // 
@@ -2806,8 +3236,18 @@ partial class Form1 {
         // numAn3PV1
         // 
         this.numAn3PV1.Location = new System.Drawing.Point(180, 34);
+        this.numAn3PV1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn3PV1.Name = "numAn3PV1";
         this.numAn3PV1.Size = new System.Drawing.Size(90, 20);
+        this.numAn3PV1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbAn4
         // 
@@ -2834,8 +3274,18 @@ partial class Form1 {
         // numAn4Out2
         // 
         this.numAn4Out2.Location = new System.Drawing.Point(180, 112);
+        this.numAn4Out2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn4Out2.Name = "numAn4Out2";
         this.numAn4Out2.Size = new System.Drawing.Size(90, 20);
+        this.numAn4Out2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label25
         // 
@@ -2859,8 +3309,18 @@ partial class Form1 {
         // numAn4Out1
         // 
         this.numAn4Out1.Location = new System.Drawing.Point(180, 86);
+        this.numAn4Out1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn4Out1.Name = "numAn4Out1";
         this.numAn4Out1.Size = new System.Drawing.Size(90, 20);
+        this.numAn4Out1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label26
         // 
@@ -2878,14 +3338,34 @@ partial class Form1 {
         // numAn4Reg
         // 
         this.numAn4Reg.Location = new System.Drawing.Point(180, 8);
+        this.numAn4Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn4Reg.Name = "numAn4Reg";
         this.numAn4Reg.Size = new System.Drawing.Size(90, 20);
+        this.numAn4Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numAn4PV2
         // 
         this.numAn4PV2.Location = new System.Drawing.Point(180, 60);
+        this.numAn4PV2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn4PV2.Name = "numAn4PV2";
         this.numAn4PV2.Size = new System.Drawing.Size(90, 20);
+        this.numAn4PV2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label27
         // 
@@ -2923,8 +3403,18 @@ partial class Form1 {
         // numAn4PV1
         // 
         this.numAn4PV1.Location = new System.Drawing.Point(180, 34);
+        this.numAn4PV1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numAn4PV1.Name = "numAn4PV1";
         this.numAn4PV1.Size = new System.Drawing.Size(90, 20);
+        this.numAn4PV1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // groupBox3
         // 
@@ -3065,14 +3555,34 @@ partial class Form1 {
         // numRly1Reg
         // 
         this.numRly1Reg.Location = new System.Drawing.Point(180, 8);
+        this.numRly1Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly1Reg.Name = "numRly1Reg";
         this.numRly1Reg.Size = new System.Drawing.Size(90, 20);
+        this.numRly1Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numRly1Off
         // 
         this.numRly1Off.Location = new System.Drawing.Point(180, 60);
+        this.numRly1Off.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly1Off.Name = "numRly1Off";
         this.numRly1Off.Size = new System.Drawing.Size(90, 20);
+        this.numRly1Off.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label32
         // 
@@ -3096,8 +3606,18 @@ partial class Form1 {
         // numRly1On
         // 
         this.numRly1On.Location = new System.Drawing.Point(180, 34);
+        this.numRly1On.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly1On.Name = "numRly1On";
         this.numRly1On.Size = new System.Drawing.Size(90, 20);
+        this.numRly1On.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // tbRly2
         // 
@@ -3138,14 +3658,34 @@ partial class Form1 {
         // numRly2Reg
         // 
         this.numRly2Reg.Location = new System.Drawing.Point(180, 8);
+        this.numRly2Reg.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly2Reg.Name = "numRly2Reg";
         this.numRly2Reg.Size = new System.Drawing.Size(90, 20);
+        this.numRly2Reg.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // numRly2Off
         // 
         this.numRly2Off.Location = new System.Drawing.Point(180, 60);
+        this.numRly2Off.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly2Off.Name = "numRly2Off";
         this.numRly2Off.Size = new System.Drawing.Size(90, 20);
+        this.numRly2Off.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label35
         // 
@@ -3169,8 +3709,18 @@ partial class Form1 {
         // numRly2On
         // 
         this.numRly2On.Location = new System.Drawing.Point(180, 34);
+        this.numRly2On.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.numRly2On.Name = "numRly2On";
         this.numRly2On.Size = new System.Drawing.Size(90, 20);
+        this.numRly2On.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // pnlTimeHide
         // 
@@ -3201,8 +3751,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg1.Name = "num1Reg1";
         this.num1Reg1.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg12
         // 
@@ -3218,8 +3778,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg12.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg12.Name = "num1Reg12";
         this.num1Reg12.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg12.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg11
         // 
@@ -3235,8 +3805,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg11.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg11.Name = "num1Reg11";
         this.num1Reg11.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg11.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg10
         // 
@@ -3252,8 +3832,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg10.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg10.Name = "num1Reg10";
         this.num1Reg10.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg10.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg7
         // 
@@ -3275,8 +3865,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg7.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg7.Name = "num1Reg7";
         this.num1Reg7.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg7.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num1Reg8
         // 
@@ -3286,8 +3886,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg8.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg8.Name = "num1Reg8";
         this.num1Reg8.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg8.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg6
         // 
@@ -3309,8 +3919,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg6.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg6.Name = "num1Reg6";
         this.num1Reg6.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg6.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num1Reg9
         // 
@@ -3320,8 +3940,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg9.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg9.Name = "num1Reg9";
         this.num1Reg9.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg9.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg5
         // 
@@ -3337,8 +3967,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg5.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg5.Name = "num1Reg5";
         this.num1Reg5.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg5.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg4
         // 
@@ -3354,8 +3994,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg4.Name = "num1Reg4";
         this.num1Reg4.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg3
         // 
@@ -3371,8 +4021,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg3.Name = "num1Reg3";
         this.num1Reg3.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt1Reg2
         // 
@@ -3388,8 +4048,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num1Reg2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num1Reg2.Name = "num1Reg2";
         this.num1Reg2.Size = new System.Drawing.Size(70, 20);
+        this.num1Reg2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label92
         // 
@@ -3563,8 +4233,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg12.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg12.Name = "num2Reg12";
         this.num2Reg12.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg12.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg11
         // 
@@ -3580,8 +4260,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg11.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg11.Name = "num2Reg11";
         this.num2Reg11.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg11.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg10
         // 
@@ -3597,8 +4287,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg10.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg10.Name = "num2Reg10";
         this.num2Reg10.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg10.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg7
         // 
@@ -3620,8 +4320,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg7.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg7.Name = "num2Reg7";
         this.num2Reg7.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg7.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num2Reg8
         // 
@@ -3631,8 +4341,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg8.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg8.Name = "num2Reg8";
         this.num2Reg8.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg8.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg6
         // 
@@ -3654,8 +4374,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg6.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg6.Name = "num2Reg6";
         this.num2Reg6.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg6.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num2Reg9
         // 
@@ -3665,8 +4395,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg9.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg9.Name = "num2Reg9";
         this.num2Reg9.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg9.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg5
         // 
@@ -3682,8 +4422,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg5.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg5.Name = "num2Reg5";
         this.num2Reg5.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg5.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg4
         // 
@@ -3699,8 +4449,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg4.Name = "num2Reg4";
         this.num2Reg4.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg3
         // 
@@ -3716,8 +4476,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg3.Name = "num2Reg3";
         this.num2Reg3.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg2
         // 
@@ -3733,8 +4503,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg2.Name = "num2Reg2";
         this.num2Reg2.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt2Reg1
         // 
@@ -3750,8 +4530,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num2Reg1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num2Reg1.Name = "num2Reg1";
         this.num2Reg1.Size = new System.Drawing.Size(70, 20);
+        this.num2Reg1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label109
         // 
@@ -3774,8 +4564,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg12.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg12.Name = "num3Reg12";
         this.num3Reg12.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg12.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg11
         // 
@@ -3791,8 +4591,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg11.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg11.Name = "num3Reg11";
         this.num3Reg11.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg11.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg10
         // 
@@ -3808,8 +4618,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg10.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg10.Name = "num3Reg10";
         this.num3Reg10.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg10.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg7
         // 
@@ -3831,8 +4651,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg7.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg7.Name = "num3Reg7";
         this.num3Reg7.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg7.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num3Reg8
         // 
@@ -3842,8 +4672,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg8.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg8.Name = "num3Reg8";
         this.num3Reg8.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg8.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg6
         // 
@@ -3865,8 +4705,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg6.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg6.Name = "num3Reg6";
         this.num3Reg6.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg6.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // num3Reg9
         // 
@@ -3876,8 +4726,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg9.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg9.Name = "num3Reg9";
         this.num3Reg9.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg9.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg5
         // 
@@ -3893,8 +4753,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg5.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg5.Name = "num3Reg5";
         this.num3Reg5.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg5.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg4
         // 
@@ -3910,8 +4780,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg4.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg4.Name = "num3Reg4";
         this.num3Reg4.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg4.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg3
         // 
@@ -3927,8 +4807,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg3.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg3.Name = "num3Reg3";
         this.num3Reg3.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg3.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg2
         // 
@@ -3944,8 +4834,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg2.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg2.Name = "num3Reg2";
         this.num3Reg2.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg2.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // txt3Reg1
         // 
@@ -3961,8 +4861,18 @@ partial class Form1 {
         0,
         0,
         0});
+        this.num3Reg1.Minimum = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         this.num3Reg1.Name = "num3Reg1";
         this.num3Reg1.Size = new System.Drawing.Size(70, 20);
+        this.num3Reg1.Value = new decimal(new int[] {
+        1,
+        0,
+        0,
+        -2147483648});
         // 
         // label110
         // 

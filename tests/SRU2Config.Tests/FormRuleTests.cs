@@ -17,6 +17,18 @@ namespace SRU2Config.Tests
             return (ushort[])Priv.Call(form, "RunModbusCmds", link.Writer, link.Reader);
         }
 
+        /// <summary>Seeds the on-deck editors as the first good poll does.</summary>
+        static void Seed(Form1 form)
+        {
+            ushort[] regs = Priv.Get<ushort[]>(form, "mbRegs");
+            regs[1001] = 100;
+            regs[1016] = 3;
+            regs[1106] = 1;
+            regs[1108] = 500;
+            Priv.Set(form, "mbRegsInited", true);
+            Priv.Call(form, "UpdateOnDeckDisplays");
+        }
+
         [Fact]
         public void StagingTakesOnlyValuesThatDifferFromTheCache()
         {
@@ -68,6 +80,7 @@ namespace SRU2Config.Tests
         {
             using (var form = new Form1())
             {
+                Seed(form);
                 ushort[] regs = Priv.Get<ushort[]>(form, "mbRegs");
                 ushort[] staged = Priv.Get<ushort[]>(form, "newConfigRegValue");
                 Func<string, string, ushort> send = (combo, text) =>
@@ -104,6 +117,7 @@ namespace SRU2Config.Tests
                 Assert.Equal("ABCD", site.Text);
                 site.Text = "Z";
                 Assert.Equal("Z000", site.Text);
+                Seed(form);
                 Priv.Get<ComboBox>(form, "cmbTooltype").Text = "1";
                 Priv.Click(form, "btnSendConfigUser_Click");
                 ushort[] staged = Priv.Get<ushort[]>(form, "newConfigRegValue");
@@ -185,6 +199,7 @@ namespace SRU2Config.Tests
                 regs[1003] = 2;
                 regs[1106] = 20;
                 regs[1015] = 7;
+                regs[1016] = 3;
                 regs[1001] = 100;
                 regs[1108] = 500;
                 regs[1057] = regs[1058] = regs[1059] = regs[1060] = 'Q';
@@ -205,7 +220,7 @@ namespace SRU2Config.Tests
                 Assert.Equal("2", tool.Text);
                 Assert.Equal("6000", Priv.Get<ComboBox>(form, "cmbPSI").Text);
                 Assert.Equal(20, poll.Value);
-                Assert.Equal(0, Priv.Get<NumericUpDown>(form, "numMBID").Value);
+                Assert.Equal(7, Priv.Get<NumericUpDown>(form, "numMBID").Value);
                 Assert.Equal("QQQQ", Priv.Get<MaskedTextBox>(form, "mtxtSite").Text);
 
                 regs[1106] = 30;

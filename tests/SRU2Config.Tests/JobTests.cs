@@ -180,13 +180,17 @@ namespace SRU2Config.Tests
         [Fact]
         public void Job06_OnDeckEditorsAreSeededOnceAndGreenWhileTheyDiffer()
         {
-            using (var rig = new Rig(1001, 100, 1017, 9600))
+            using (var rig = new Rig(1035, 11, 1015, 7, 1017, 9600))
             {
                 rig.Tick();
                 rig.Tick();
+                foreach (var seeded in new[] { "numAn1Reg", "numMBID", "numLPF" })
+                {
+                    Assert.Equal(rig.Text(seeded.Replace("num", "txt")), rig.Text(seeded));
+                    Assert.Equal(Color.White, rig.C<Control>(seeded).BackColor);
+                }
                 var lpf = rig.C<NumericUpDown>("numLPF");
                 Assert.Equal(100, lpf.Value);
-                Assert.Equal(Color.White, lpf.BackColor);
                 Assert.Equal("9600", rig.Text("cmbMBBaud"));
 
                 rig.Unit[1001] = 200;
@@ -204,8 +208,11 @@ namespace SRU2Config.Tests
         [Fact]
         public void Job07_SendUserSettingsWritesTheChangedEditors()
         {
-            using (var rig = new Rig())
+            using (var rig = new Rig(1017, 19200, 1057, 'S', 1058, 'I', 1059, 'T', 1060, 'E', 1036, 9, 1019, 10, 1070, 3, 111, 4))
             {
+                rig.Tick();
+                ushort[] before = (ushort[])rig.Unit.Registers.Clone();
+                rig.Click("btnSendConfigUser");
                 rig.C<NumericUpDown>("numAn1Reg").Value = 5;
                 rig.C<ComboBox>("cmbTooltype").Text = "2F";
                 rig.C<ComboBox>("cmbPSI").Text = "8000";
@@ -223,6 +230,8 @@ namespace SRU2Config.Tests
                 Assert.Equal(new[] { 'A', 'B', '0', '0' }, new[] { (char)rig.Unit[1057], (char)rig.Unit[1058], (char)rig.Unit[1059], (char)rig.Unit[1060] });
                 Assert.Equal(7, rig.Unit[110]);
                 Assert.Equal("9600", rig.Text("cmbMBBaud2"));
+                foreach (int sent in new[] { 1035, 1003, 1005, 1017, 1057, 1058, 1059, 1060, 110, 1110 }) rig.Unit[sent] = before[sent];
+                Assert.Equal(before, rig.Unit.Registers);
             }
         }
 
@@ -231,6 +240,7 @@ namespace SRU2Config.Tests
         {
             using (var rig = new Rig())
             {
+                rig.Tick();
                 rig.C<NumericUpDown>("numLPF").Value = 50;
                 rig.C<NumericUpDown>("numTarget").Value = 60;
                 rig.C<NumericUpDown>("numSetVoltageRam").Value = 70;
