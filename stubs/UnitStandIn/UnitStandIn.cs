@@ -1,8 +1,9 @@
 // Stand-in for an SRU-family surface unit, a device these machines lack. It is a Modbus RTU slave
 // on 127.0.0.1 (RTU frames on a TCP stream) with 65536 holding registers, all zero but for a few
 // settings that a unit keeps inside the ranges the program's editors take (1001 = 100, 1016 = 3,
-// 1106 = 1, 1108 = 500), unless set at start. It answers only its own unit id, ignores a request whose CRC fails, serves functions 3, 6
-// and 16 on its table and answers any other function with an exception reply (illegal function).
+// 1106 = 1, 1108 = 500), unless set at start. It answers only its own unit id, ignores a request
+// whose CRC fails, serves functions 3, 6 and 16 on its table and answers any other function with
+// an exception reply (illegal function).
 // Usage: mono UnitStandIn.exe [--port N] [--id N] [ADDRESS=VALUE ...]   (0x for hex)
 using System;
 using System.Net;

@@ -17,14 +17,10 @@ namespace SRU2Config.Tests
             return (ushort[])Priv.Call(form, "RunModbusCmds", link.Writer, link.Reader);
         }
 
-        /// <summary>Seeds the on-deck editors as the first good poll does.</summary>
+        /// <summary>Seeds the on-deck editors as the first good poll of a fresh stand-in does.</summary>
         static void Seed(Form1 form)
         {
-            ushort[] regs = Priv.Get<ushort[]>(form, "mbRegs");
-            regs[1001] = 100;
-            regs[1016] = 3;
-            regs[1106] = 1;
-            regs[1108] = 500;
+            new SRU2Config.Stubs.UnitStandIn(0).Registers.CopyTo(Priv.Get<ushort[]>(form, "mbRegs"), 0);
             Priv.Set(form, "mbRegsInited", true);
             Priv.Call(form, "UpdateOnDeckDisplays");
         }
