@@ -168,9 +168,10 @@ namespace SRU2Config
                 }
                 else
                 {
-                    // Any other tool type text must be plain digits in 0..65535, or ushort.Parse
-                    // throws. In that case the registers staged above stay staged.
-                    set_newval(1003, ushort.Parse(cmbTooltype.Text));
+                    // Any other tool type text is staged only when it is plain digits in
+                    // 0..65535. Other text leaves the unit's tool type as it is.
+                    ushort toolType;
+                    if (ushort.TryParse(cmbTooltype.Text, out toolType)) set_newval(1003, toolType);
                 }
 
                 // The pressure codes do not follow pressure order. Unlisted text falls back to 2,

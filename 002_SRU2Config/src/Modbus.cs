@@ -112,6 +112,9 @@ namespace SRU2Config
                 thisCmd.addressBegin = addressBegin;
                 thisCmd.numRegs = numRegs;
 
+                // next == end means empty, so a full ring holds MAX_QUEUE_CMDS - 1 commands.
+                if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
+                    throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thisCmd;
                 waitingQueue.end++;
                 // end is a byte, so with 255 slots it reaches 255 after slot 254 and is reset here
@@ -135,6 +138,9 @@ namespace SRU2Config
                 // write. A null mbData throws here, before anything is stored.
                 thisCmd.mbData = (ushort[])mbData.Clone();
 
+                // next == end means empty, so a full ring holds MAX_QUEUE_CMDS - 1 commands.
+                if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
+                    throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thisCmd;
                 waitingQueue.end++;
                 if (waitingQueue.end >= MAX_QUEUE_CMDS)
@@ -259,9 +265,9 @@ namespace SRU2Config
 
             writer(txbuff, 0, txbuff.Length);
 
-            // Packed coil bytes, rounded up. For 10 coils, 10 / 8 = 1, plus 1 for the remainder,
-            // gives 2.
-            ushort expLen = (ushort)(numRegs / 8);
+            // Id, function, byte count, the packed coil bytes rounded up, and the CRC. For 10
+            // coils, 10 / 8 = 1, plus 1 for the remainder, gives 2 data bytes and 7 in all.
+            ushort expLen = (ushort)(numRegs / 8 + 5);
             if ((numRegs % 8) != 0)
                 expLen++;
 
@@ -300,7 +306,8 @@ namespace SRU2Config
 
             writer(txbuff, 0, txbuff.Length);
 
-            ushort expLen = (ushort)(2 * numInputs + 5);
+            // Inputs come packed eight to a byte, as coils do.
+            ushort expLen = (ushort)((numInputs + 7) / 8 + 5);
             return expLen;
         }
 
@@ -393,7 +400,8 @@ namespace SRU2Config
             txbuff = new byte[8];
             Thread.Sleep(50); // Foxboro devices appear to need this to prevent overrun.
 
-            if (value > 100) value = 100;
+            // A coil takes 0xFF00 for on and 0 for off, so any nonzero value switches it on.
+            if (value != 0) value = 0xFF00;
 
             txbuff[0] = modbusid;
 
@@ -585,9 +593,9 @@ namespace SRU2Config
         public ushort[] GetModbusResponse(ReaderDelegate reader, ushort numexpected)
         {
             // Element 0 of the result is a status code. For GOOD_PACKET, element 1 is the function
-            // that was sent and element 2 the start address. Reads also return the count at
-            // element 3 and the values from element 4. EXCEPTION_PACKET carries the code in
-            // element 1, and every other status returns element 0 only.
+            // that was sent, element 2 the start address and element 3 the count (the value for
+            // a single write). Reads return the values from element 4. EXCEPTION_PACKET carries
+            // the code in element 1, and every other status returns element 0 only.
             int numReceived;
             ushort i;
             // Scratch size, trimmed before every return. The largest use is 2000 coils plus 4
@@ -611,7 +619,14 @@ namespace SRU2Config
                     {
                         // Reads one byte per call so that partial deliveries add up. A
                         // TimeoutException ends the loop and keeps whatever has arrived.
-                        numReceived += reader(rxbuff, numReceived, 1);
+                        int got = reader(rxbuff, numReceived, 1);
+                        // A read of 0 bytes is the end of the stream: the unit closed the TCP
+                        // connection, so nothing more will arrive.
+                        if (got == 0) break;
+                        numReceived += got;
+                        // An exception reply is id, function + 0x80, code and CRC, five bytes in
+                        // all, and is decoded below.
+                        if (numReceived == 5 && (rxbuff[1] & 0x80) != 0) numexpected = 5;
 
                     }
                     catch (TimeoutException)
@@ -716,7 +731,7 @@ namespace SRU2Config
 
                         Array.Resize(ref mbVal, (numRegs + 4));
                     }
-                    else if (txbuff[1] == 3)
+                    else if (txbuff[1] == 3 || txbuff[1] == 4)
                     {
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
@@ -741,8 +756,8 @@ namespace SRU2Config
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
-                        // A single write returns only status, function and address.
-                        Array.Resize(ref mbVal, 3);
+                        // A single write returns status, function, address and value.
+                        Array.Resize(ref mbVal, 4);
 
                     }
                     else if (txbuff[1] == 6)
@@ -753,7 +768,7 @@ namespace SRU2Config
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
-                        Array.Resize(ref mbVal, 3);
+                        Array.Resize(ref mbVal, 4);
                     }
                     else if (txbuff[1] == 15 || txbuff[1] == 16)
                     {
@@ -763,7 +778,7 @@ namespace SRU2Config
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
-                        Array.Resize(ref mbVal, 3);
+                        Array.Resize(ref mbVal, 4);
 
                     }
                     else throw new Exception();

@@ -230,6 +230,11 @@ namespace SRU2Config.Tests
                 Assert.Equal(new[] { 'A', 'B', '0', '0' }, new[] { (char)rig.Unit[1057], (char)rig.Unit[1058], (char)rig.Unit[1059], (char)rig.Unit[1060] });
                 Assert.Equal(7, rig.Unit[110]);
                 Assert.Equal("9600", rig.Text("cmbMBBaud2"));
+                rig.C<ComboBox>("cmbTooltype").Text = "XX";
+                rig.C<ComboBox>("cmbPSI").Text = "500";
+                rig.Click("btnSendConfigUser");
+                Assert.True(Priv.Until(() => rig.Unit[1005] == 5));
+                Assert.Equal(9, rig.Unit[1003]);
                 foreach (int sent in new[] { 1035, 1003, 1005, 1017, 1057, 1058, 1059, 1060, 110, 1110 }) rig.Unit[sent] = before[sent];
                 Assert.Equal(before, rig.Unit.Registers);
             }
@@ -360,11 +365,13 @@ namespace SRU2Config.Tests
             {
                 var mb = new Modbus();
                 ushort n = mb.SendCmd16(link.Writer, 1, 1000, 3, new ushort[] { 1, 2, 0xBEEF });
-                Assert.Equal(new ushort[] { 0, 16, 1000 }, mb.GetModbusResponse(link.Reader, n));
+                Assert.Equal(new ushort[] { 0, 16, 1000, 3 }, mb.GetModbusResponse(link.Reader, n));
                 n = mb.SendCmd6(link.Writer, 1, 1003, 77);
-                Assert.Equal(new ushort[] { 0, 6, 1003 }, mb.GetModbusResponse(link.Reader, n));
+                Assert.Equal(new ushort[] { 0, 6, 1003, 77 }, mb.GetModbusResponse(link.Reader, n));
                 n = mb.SendCmd3(link.Writer, 1, 999, 5);
                 Assert.Equal(new ushort[] { 0, 3, 999, 5, 0, 1, 2, 0xBEEF, 77 }, mb.GetModbusResponse(link.Reader, n));
+                n = mb.SendCmd4(link.Writer, 1, 999, 5);
+                Assert.Equal(new ushort[] { Modbus.EXCEPTION_PACKET, 1 }, mb.GetModbusResponse(link.Reader, n));
             }
         }
     }

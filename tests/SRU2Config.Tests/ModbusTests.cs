@@ -55,16 +55,16 @@ namespace SRU2Config.Tests
         [Fact]
         public void RequestFramesHaveTheirLayoutAndExpectedReplyLengths()
         {
-            Assert.Equal(2, mb.SendCmd1(Write, 1, 0x0102, 10));
+            Assert.Equal(7, mb.SendCmd1(Write, 1, 0x0102, 10));
             Assert.Equal(Crc(1, 1, 1, 2, 0, 10), sent.Last());
-            Assert.Equal(25, mb.SendCmd2(Write, 2, 5, 10));
+            Assert.Equal(7, mb.SendCmd2(Write, 2, 5, 10));
             Assert.Equal(Crc(2, 2, 0, 5, 0, 10), sent.Last());
             Assert.Equal(205, mb.SendCmd3(Write, 3, 1000, 120));
             Assert.Equal(Crc(3, 3, 3, 0xE8, 0, 100), sent.Last());
             Assert.Equal(25, mb.SendCmd4(Write, 4, 7, 10));
             Assert.Equal(Crc(4, 4, 0, 7, 0, 10), sent.Last());
-            Assert.Equal(8, mb.SendCmd5(Write, 5, 9, 500));
-            Assert.Equal(Crc(5, 5, 0, 9, 0, 100), sent.Last());
+            Assert.Equal(8, mb.SendCmd5(Write, 5, 9, 1));
+            Assert.Equal(Crc(5, 5, 0, 9, 0xFF, 0), sent.Last());
             Assert.Equal(8, mb.SendCmd6(Write, 6, 95, 54321));
             Assert.Equal(Crc(6, 6, 0, 95, 0xD4, 0x31), sent.Last());
             Assert.Equal(8, mb.SendCmd15(Write, 7, 3, 10, new ushort[] { 1, 0, 1, 0, 0, 0, 0, 0, 1, 1 }));
@@ -89,10 +89,21 @@ namespace SRU2Config.Tests
             Assert.Equal(new ushort[] { Modbus.NO_COMM_PORT }, mb.GetModbusResponse((b, o, c) => { throw new IOException(); }, n));
 
             n = mb.SendCmd6(Write, 1, 95, 1);
-            Assert.Equal(new ushort[] { 0, 6, 95 }, mb.GetModbusResponse(Reply(Crc(1, 6, 0, 95, 0, 1)), n));
-            Assert.Equal(new ushort[] { Modbus.EXCEPTION_PACKET, 2 }, mb.GetModbusResponse(Reply(Crc(1, 0x86, 2, 0, 0, 0)), n));
+            Assert.Equal(new ushort[] { 0, 6, 95, 1 }, mb.GetModbusResponse(Reply(Crc(1, 6, 0, 95, 0, 1)), n));
+            Assert.Equal(new ushort[] { Modbus.EXCEPTION_PACKET, 2 }, mb.GetModbusResponse(Reply(Crc(1, 0x86, 2)), n));
             n = mb.SendCmd16(Write, 1, 89, 1, new ushort[] { 1 });
-            Assert.Equal(new ushort[] { 0, 16, 89 }, mb.GetModbusResponse(Reply(Crc(1, 16, 0, 89, 0, 1)), n));
+            Assert.Equal(new ushort[] { 0, 16, 89, 1 }, mb.GetModbusResponse(Reply(Crc(1, 16, 0, 89, 0, 1)), n));
+            n = mb.SendCmd1(Write, 1, 0, 10);
+            Assert.Equal(new ushort[] { 0, 1, 0, 10, 1, 0, 1, 0, 0, 0, 0, 0, 1, 1 }, mb.GetModbusResponse(Reply(Crc(1, 1, 2, 0x05, 0x03)), n));
+            n = mb.SendCmd4(Write, 1, 7, 1);
+            Assert.Equal(new ushort[] { 0, 4, 7, 1, 0x0102 }, mb.GetModbusResponse(Reply(Crc(1, 4, 2, 1, 2)), n));
+
+            // A stream whose far end has closed reads 0 bytes, as NetworkStream does.
+            ushort[] closed = null;
+            var reading = new System.Threading.Thread(() => closed = mb.GetModbusResponse((b, o, c) => 0, n)) { IsBackground = true };
+            reading.Start();
+            Assert.True(reading.Join(5000), "reading a closed stream does not return");
+            Assert.Equal(new ushort[] { Modbus.NO_PACKET }, closed);
         }
 
         byte[] GetRx()
