@@ -437,12 +437,12 @@ namespace SRU2Config
                 set_newval(1016, (ushort)numMBGap.Value);
                 set_newval(1015, (ushort)numMBID.Value);
                 
-                // "5X" and "2F" map to fixed codes. Any other text is parsed as a number, so a
-                // non-numeric entry makes ushort.Parse throw and leaves every register below this
-                // point unqueued.
+                // "5X" and "2F" map to fixed codes. Any other text is queued only when it parses
+                // as a number; a non-numeric entry leaves the unit's tool type as it is.
+                ushort toolType;
                 if (cmbTooltype.Text == "5X") { set_newval(1003, 1); }
                 else if (cmbTooltype.Text == "2F") { set_newval(1003, 9); }
-                else  { set_newval(1003, ushort.Parse(cmbTooltype.Text)); }
+                else if (ushort.TryParse(cmbTooltype.Text, out toolType)) { set_newval(1003, toolType); }
 
                 // The pressure range is sent as a code, not as PSI: 500 gives 5, 1000 gives 2,
                 // 3000 gives 1, 5000 gives 0, 6000 gives 4 and 8000 gives 3. Unrecognized text

@@ -52,7 +52,7 @@ namespace SRU2Config
         }
                
         /// <summary>
-        /// Queues a read of holding registers. Nothing checks whether the ring is full.
+        /// Queues a read of holding registers. A full ring throws and keeps what it holds.
         /// </summary>
         public void EnqueueCmd3(byte modbusid, ushort addressBegin, ushort numRegs)
         {
@@ -64,7 +64,9 @@ namespace SRU2Config
                 thecmd.addressBegin = addressBegin;
                 thecmd.numRegs = numRegs;
 
-                // added to queue
+                // added to queue; next == end means empty, so the ring holds MAX_QUEUE_CMDS - 1
+                if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
+                    throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thecmd;
                 waitingQueue.end++;
                 if (waitingQueue.end >= MAX_QUEUE_CMDS)
@@ -84,7 +86,9 @@ namespace SRU2Config
                 // The data is copied, so the caller can reuse its array after this call.
                 thecmd.mbData = (ushort [])mbData.Clone();
 
-                // added to queue
+                // added to queue; next == end means empty, so the ring holds MAX_QUEUE_CMDS - 1
+                if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
+                    throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thecmd;
                 waitingQueue.end++;
                 if (waitingQueue.end >= MAX_QUEUE_CMDS)
@@ -182,11 +186,9 @@ namespace SRU2Config
             writer(txbuff, 0, txbuff.Length);
 
             // expected answer length
-            // data bytes (1/8 * num)
             ushort expectedanswerlen;
-            // This returns only the number of coil data bytes (numRegs/8, rounded up). The frame
-            // overhead is not added.
-            expectedanswerlen = (ushort)(numRegs / 8);
+            // id, function, byte count, the coil data bytes (numRegs/8, rounded up) and CRC (2)
+            expectedanswerlen = (ushort)(numRegs / 8 + 5);
             if (numRegs % 8 != 0)
                 expectedanswerlen++;
 
@@ -221,9 +223,9 @@ namespace SRU2Config
 
             writer(txbuff, 0, txbuff.Length);
 
-            // A read reply is id, function, byte count, 2 bytes per item, and CRC (2), which is 2n
-            // + 5. For 10 registers that is 25 bytes.
-            ushort expectedanswerlen = (ushort)(2 * numInputs + 5);
+            // A read reply is id, function, byte count, the inputs packed 8 to a byte, and CRC (2).
+            // For 10 inputs that is 7 bytes.
+            ushort expectedanswerlen = (ushort)((numInputs + 7) / 8 + 5);
             return expectedanswerlen;
         }
        
@@ -308,9 +310,9 @@ namespace SRU2Config
 
             ushort crc16;
 
-            // limit max regs
-            if (value > 100)
-                value = 100;
+            // a coil takes 0xFF00 for on and 0 for off
+            if (value != 0)
+                value = 0xFF00;
 
             txbuff[0] = modbusid; // modbus id
             txbuff[1] = 5;
@@ -472,9 +474,10 @@ namespace SRU2Config
         }
 
         /// <summary>
-        /// Reads one byte at a time until numexpected bytes arrive or the reader times out. Element
-        /// 0 of the result is a status code. On GOOD_PACKET, element 1 is the function code and
-        /// elements 2 and 3 echo the request fields. Reads also carry values from element 4 on.
+        /// Reads one byte at a time until numexpected bytes arrive, the reader times out or its
+        /// stream ends, or a five-byte exception reply is in. Element 0 of the result is a status
+        /// code. On GOOD_PACKET, element 1 is the function code and elements 2 and 3 echo the
+        /// request fields. Reads also carry values from element 4 on.
         /// </summary>
         public ushort[] GetModbusResponse(ReaderDelegate reader, ushort numexpected)
         {
@@ -501,7 +504,14 @@ namespace SRU2Config
                     {
                         // Reading one byte per call lets a timeout end the loop with whatever
                         // bytes have already arrived.
-                        numRead += reader(rxbuff, numRead, 1);
+                        int got = reader(rxbuff, numRead, 1);
+                        // 0 bytes is the end of the stream (the unit closed the TCP connection)
+                        if (got == 0)
+                            break;
+                        numRead += got;
+                        // an exception reply is id, function + 0x80, code and CRC: 5 bytes
+                        if ((numRead == 5) && ((rxbuff[1] & 0x80) != 0))
+                            numexpected = 5;
                     }
                     catch (TimeoutException)
                     {
@@ -659,7 +669,7 @@ namespace SRU2Config
                         buffer[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
                         
                         // truncate buffer to read size
-                        Array.Resize<ushort>(ref buffer, 3);
+                        Array.Resize<ushort>(ref buffer, 4);
                     } // end if write coil response
                     else
                         if (txbuff[1] == 6) // write register response
@@ -674,7 +684,7 @@ namespace SRU2Config
                             buffer[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
                             // truncate buffer to read size
-                            Array.Resize<ushort>(ref buffer, 3);
+                            Array.Resize<ushort>(ref buffer, 4);
                         } // end if write register response
                         else
                     if ((txbuff[1] == 15) || (txbuff[1] == 16)) // response for function 15: write multiple coils, function 16: write multiple registers
@@ -690,7 +700,7 @@ namespace SRU2Config
                             buffer[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
                             // truncate buffer to read size
-                            Array.Resize<ushort>(ref buffer, 3);
+                            Array.Resize<ushort>(ref buffer, 4);
                         }
 
                     } // end if write reg reponse, function 16
