@@ -86,7 +86,7 @@ namespace SRU2Config
                 // The data is copied, so the caller can reuse its array after this call.
                 thecmd.mbData = (ushort [])mbData.Clone();
 
-                // added to queue; next == end means empty, so the ring holds MAX_QUEUE_CMDS - 1
+                // added to queue
                 if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
                     throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thecmd;

@@ -138,7 +138,6 @@ namespace SRU2Config
                 // write. A null mbData throws here, before anything is stored.
                 thisCmd.mbData = (ushort[])mbData.Clone();
 
-                // next == end means empty, so a full ring holds MAX_QUEUE_CMDS - 1 commands.
                 if ((waitingQueue.end + 1) % MAX_QUEUE_CMDS == waitingQueue.next)
                     throw new InvalidOperationException("Modbus command queue is full");
                 waitingQueue.queue[waitingQueue.end] = thisCmd;
