@@ -164,7 +164,7 @@ partial class Form1 {
         else {
             if (showADCM) {
                 lblTabIndicator.Text = STR_ADCM;
-                pictureBox1.Image = global::WindowsFormsApplication1.Properties.Resources.ADCM;
+                pictureBox1.Image = global::SRU2Config.Properties.Resources.ADCM;
             }
             else {
                 if (mbRegs[1150] == 0xA1B2) {
@@ -172,21 +172,21 @@ partial class Form1 {
                 }
                 else if (mbRegs[1150] == 0x9999) {
                     lblTabIndicator.Text = STR_USER_SETTINGS_SRU2;
-                    pictureBox1.Image = global::WindowsFormsApplication1.Properties.Resources.SRU3;
+                    pictureBox1.Image = global::SRU2Config.Properties.Resources.SRU3;
                 }
                 else if (mbRegs[1150] == 0x7AA3) {
                     lblTabIndicator.Text = STR_USER_SETTINGS_PREMIUM;
-                    pictureBox1.Image = global::WindowsFormsApplication1.Properties.Resources.SRU3;
+                    pictureBox1.Image = global::SRU2Config.Properties.Resources.SRU3;
                 }
                 else if (mbRegs[1150] == 0x4321) {
                     lblTabIndicator.Text = STR_ADCM;
                     showADCM = true;
                     tbMain.SelectedTab = tabPage1;
-                    pictureBox1.Image = global::WindowsFormsApplication1.Properties.Resources.ADCM;
+                    pictureBox1.Image = global::SRU2Config.Properties.Resources.ADCM;
                 }
                 else {
                     lblTabIndicator.Text = STR_SEARCHING;
-                    pictureBox1.Image = global::WindowsFormsApplication1.Properties.Resources.Bitmap1;
+                    pictureBox1.Image = global::SRU2Config.Properties.Resources.Bitmap1;
                 }
             }
         }

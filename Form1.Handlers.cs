@@ -276,7 +276,7 @@ namespace SRU2Config
                 {
                     showADCM = false;
                     tbMain.SelectedTab = tbUser;
-                    pictureBox1.Image = WindowsFormsApplication1.Properties.Resources.IXBETRO;
+                    pictureBox1.Image = SRU2Config.Properties.Resources.IXBETRO;
                 }
                 else
                 {

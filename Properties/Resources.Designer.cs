@@ -1,4 +1,4 @@
-namespace WindowsFormsApplication1.Properties {
+namespace SRU2Config.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
