@@ -232,7 +232,7 @@ partial class Form1 {
         txtTimePc.Text = datetime.Month.ToString("D2") + "/" + datetime.Day.ToString("D2") + "/" + (datetime.Year % 100).ToString("D2") +
                         " " + datetime.Hour.ToString("D2") + ":" + datetime.Minute.ToString("D2") + ":" + datetime.Second.ToString("D2");
     }
-    private void bthEnetConfig_Click(object sender, EventArgs e) {
+    private void btnEnetConfig_Click(object sender, EventArgs e) {
         newIpPort.Address = mbIpPort.Address;
         newIpPort.Port = mbIpPort.Port;
         newTcpPort.ReceiveTimeout = mbTcpPort.ReceiveTimeout;
@@ -343,7 +343,7 @@ partial class Form1 {
         this.timer1 = new System.Windows.Forms.Timer(this.components);
         this.btnSerial232Config = new System.Windows.Forms.Button();
         this.panel1 = new System.Windows.Forms.Panel();
-        this.bthEnetConfig = new System.Windows.Forms.Button();
+        this.btnEnetConfig = new System.Windows.Forms.Button();
         this.txtId = new System.Windows.Forms.TextBox();
         this.label1 = new System.Windows.Forms.Label();
         this.txtStatus = new System.Windows.Forms.TextBox();
@@ -819,7 +819,7 @@ partial class Form1 {
         this.panel1.Controls.Add(this.btnSerialUsbConfig);
         this.panel1.Controls.Add(this.txtSerUsbOk);
         this.panel1.Controls.Add(this.rbEthernet);
-        this.panel1.Controls.Add(this.bthEnetConfig);
+        this.panel1.Controls.Add(this.btnEnetConfig);
         this.panel1.Controls.Add(this.txtEnetOk);
         this.panel1.Controls.Add(this.label1);
         this.panel1.Controls.Add(this.txtId);
@@ -829,13 +829,13 @@ partial class Form1 {
         this.panel1.Name = "panel1";
         this.panel1.Size = new System.Drawing.Size(330, 176);
         // 
-        // bthEnetConfig
+        // btnEnetConfig
         // 
-        this.bthEnetConfig.Location = new System.Drawing.Point(100, 116);
-        this.bthEnetConfig.Name = "bthEnetConfig";
-        this.bthEnetConfig.Size = new System.Drawing.Size(80, 23);
-        this.bthEnetConfig.Text = "Setup";
-        this.bthEnetConfig.Click += new System.EventHandler(this.bthEnetConfig_Click);
+        this.btnEnetConfig.Location = new System.Drawing.Point(100, 116);
+        this.btnEnetConfig.Name = "btnEnetConfig";
+        this.btnEnetConfig.Size = new System.Drawing.Size(80, 23);
+        this.btnEnetConfig.Text = "Setup";
+        this.btnEnetConfig.Click += new System.EventHandler(this.btnEnetConfig_Click);
         // 
         // txtId
         // 

@@ -450,7 +450,7 @@ namespace SRU2Config
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button btnSerial232Config;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Button bthEnetConfig;
+        private System.Windows.Forms.Button btnEnetConfig;
         private System.Windows.Forms.TextBox txtId;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtStatus;

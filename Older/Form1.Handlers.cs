@@ -198,7 +198,7 @@ namespace SRU2Config
         /// The dialog edits newIpPort and newTcpPort rather than the live mbIpPort and mbTcpPort
         /// objects, so cancelling leaves the active connection settings unchanged.
         /// </summary>
-        private void bthEnetConfig_Click(object sender, EventArgs e)
+        private void btnEnetConfig_Click(object sender, EventArgs e)
         {
             // take deep copies of Ip and Port (struct copy shallow) in case canceled
             newIpPort.Address = mbIpPort.Address;

@@ -318,7 +318,7 @@ namespace SRU2Config {
         private Timer timer1;
         private Button btnSerial232Config;
         private Panel panel1;
-        private Button bthEnetConfig;
+        private Button btnEnetConfig;
         private TextBox txtId;
         private Label label1;
         private Button button1;

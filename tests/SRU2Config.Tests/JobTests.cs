@@ -95,7 +95,7 @@ namespace SRU2Config.Tests
                     Assert.NotEqual("0", rig.Text("txtEnetOk"));
                     Assert.Equal("1111", rig.Text("txtSRU2SNNowUser"));
 
-                    Priv.WithDialog(() => rig.Click("bthEnetConfig"), dialog =>
+                    Priv.WithDialog(() => rig.Click("btnEnetConfig"), dialog =>
                     {
                         Assert.Equal("127.0.0.1", dialog.Controls["txtAddress"].Text);
                         dialog.Controls["txtPort"].Text = other.Port.ToString();
