@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SRU2Config.Tests
 {
-    /// <summary>The rules that Form1's jobs rest on.</summary>
+    /// <summary>The rules that Form1's work rests on.</summary>
     public class FormRuleTests
     {
         static ushort[] Run(Form1 form, Link link)

@@ -13,11 +13,11 @@ using Xunit;
 
 namespace SRU2Config.Tests
 {
-    /// <summary>One short test a job of the program, through Form1 as the program joins it.</summary>
-    public class JobTests
+    /// <summary>What the program does, one short test each, through Form1 as the program joins it.</summary>
+    public class ProgramTests
     {
         [Fact]
-        public void Job01_15_StartShowsPortErrorWithoutLink_AndClosingStopsThePoller()
+        public void StartShowsPortErrorWithoutLink_AndClosingStopsThePoller()
         {
             var form = new Form1();
             form.Show();
@@ -36,7 +36,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job02_SerialLinkPollsOverCom1_AndTheSetupDialogSetsThePort()
+        public void SerialLinkPollsOverCom1_AndTheSetupDialogSetsThePort()
         {
             UnitStandIn unit = Rig.StartUnit(201, 4321);
             string com1 = Path.Combine(Directory.GetCurrentDirectory(), "COM1");
@@ -83,7 +83,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job03_EthernetPolls_AndTheDialogRebuildsTheConnection()
+        public void EthernetPolls_AndTheDialogRebuildsTheConnection()
         {
             UnitStandIn other = Rig.StartUnit(201, 2222);
             try
@@ -116,7 +116,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job04_LiveDisplayShowsTheUnitsRegisters()
+        public void LiveDisplayShowsTheUnitsRegisters()
         {
             using (var rig = new Rig(200, 39, 202, 12, 201, 1234, 1062, 3, 1035, 11, 1029, 21, 1018, 1, 1019, 10,
                 1027, 502, 1017, 19200, 1015, 7, 1070, 5, 1003, 9, 1005, 3, 0, 123, 3, 7, 1006, 55, 1150, 0x7AA3,
@@ -152,7 +152,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job05_UnitTypePicksCaptionAndWhatIsShown()
+        public void UnitTypePicksCaptionAndWhatIsShown()
         {
             using (var rig = new Rig(1150, 0xA1B2))
             {
@@ -178,7 +178,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job06_OnDeckEditorsAreSeededOnceAndGreenWhileTheyDiffer()
+        public void OnDeckEditorsAreSeededOnceAndGreenWhileTheyDiffer()
         {
             using (var rig = new Rig(1035, 11, 1015, 7, 1017, 9600))
             {
@@ -206,7 +206,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job07_SendUserSettingsWritesTheChangedEditors()
+        public void SendUserSettingsWritesTheChangedEditors()
         {
             using (var rig = new Rig(1017, 19200, 1057, 'S', 1058, 'I', 1059, 'T', 1060, 'E', 1036, 9, 1019, 10, 1070, 3, 111, 4))
             {
@@ -241,7 +241,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job08_SendFactorySettingsWritesFilterTargetAndVoltages()
+        public void SendFactorySettingsWritesFilterTargetAndVoltages()
         {
             using (var rig = new Rig())
             {
@@ -260,7 +260,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job09_SerialNumberHardwareTypeAndFactoryClear()
+        public void SerialNumberHardwareTypeAndFactoryClear()
         {
             using (var rig = new Rig(1014, 5))
             {
@@ -281,7 +281,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job10_SetTheUnitClockFromThePc()
+        public void SetTheUnitClockFromThePc()
         {
             using (var rig = new Rig())
             {
@@ -296,7 +296,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job11_KeysToggleTheFactoryAndAdcmPages()
+        public void KeysToggleTheFactoryAndAdcmPages()
         {
             using (var form = new Form1())
             {
@@ -315,7 +315,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job12_AdcmPresetsFillTheEditorsAndItsButtonSends()
+        public void AdcmPresetsFillTheEditorsAndItsButtonSends()
         {
             using (var rig = new Rig())
             {
@@ -342,7 +342,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job13_CompatibilityButtonCyclesRegister1066()
+        public void CompatibilityButtonCyclesRegister1066()
         {
             using (var rig = new Rig(200, 39))
             {
@@ -359,7 +359,7 @@ namespace SRU2Config.Tests
         }
 
         [Fact]
-        public void Job14_ModbusWritesAndReadsTheUnit()
+        public void ModbusWritesAndReadsTheUnit()
         {
             using (var link = new Link())
             {
