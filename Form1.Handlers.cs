@@ -28,205 +28,205 @@ namespace SRU2Config
             {
                 // Casting a decimal Value to ushort drops the fraction and throws
                 // OverflowException outside 0..65535.
-                set_newval(1035, (ushort)this.numAn1Reg.Value);
-                set_newval(1036, (ushort)this.numAn1PV1.Value);
-                set_newval(1037, (ushort)this.numAn1PV2.Value);
-                set_newval(1038, (ushort)this.numAn1Out1.Value);
-                set_newval(1039, (ushort)this.numAn1Out2.Value);
-                set_newval(1040, (ushort)this.numAn2Reg.Value);
-                set_newval(1041, (ushort)this.numAn2PV1.Value);
-                set_newval(1042, (ushort)this.numAn2PV2.Value);
-                set_newval(1043, (ushort)this.numAn2Out1.Value);
-                set_newval(1044, (ushort)this.numAn2Out2.Value);
-                set_newval(1045, (ushort)this.numAn3Reg.Value);
-                set_newval(1046, (ushort)this.numAn3PV1.Value);
-                set_newval(1047, (ushort)this.numAn3PV2.Value);
-                set_newval(1048, (ushort)this.numAn3Out1.Value);
-                set_newval(1049, (ushort)this.numAn3Out2.Value);
-                set_newval(1050, (ushort)this.numAn4Reg.Value);
-                set_newval(1051, (ushort)this.numAn4PV1.Value);
-                set_newval(1052, (ushort)this.numAn4PV2.Value);
-                set_newval(1053, (ushort)this.numAn4Out1.Value);
-                set_newval(1054, (ushort)this.numAn4Out2.Value);
+                set_newval(EAN1REG, (ushort)this.numAn1Reg.Value);
+                set_newval(EAN1PV1, (ushort)this.numAn1PV1.Value);
+                set_newval(EAN1PV2, (ushort)this.numAn1PV2.Value);
+                set_newval(EAN1OUT1, (ushort)this.numAn1Out1.Value);
+                set_newval(EAN1OUT2, (ushort)this.numAn1Out2.Value);
+                set_newval(EAN2REG, (ushort)this.numAn2Reg.Value);
+                set_newval(EAN2PV1, (ushort)this.numAn2PV1.Value);
+                set_newval(EAN2PV2, (ushort)this.numAn2PV2.Value);
+                set_newval(EAN2OUT1, (ushort)this.numAn2Out1.Value);
+                set_newval(EAN2OUT2, (ushort)this.numAn2Out2.Value);
+                set_newval(EAN3REG, (ushort)this.numAn3Reg.Value);
+                set_newval(EAN3PV1, (ushort)this.numAn3PV1.Value);
+                set_newval(EAN3PV2, (ushort)this.numAn3PV2.Value);
+                set_newval(EAN3OUT1, (ushort)this.numAn3Out1.Value);
+                set_newval(EAN3OUT2, (ushort)this.numAn3Out2.Value);
+                set_newval(EAN4REG, (ushort)this.numAn4Reg.Value);
+                set_newval(EAN4PV1, (ushort)this.numAn4PV1.Value);
+                set_newval(EAN4PV2, (ushort)this.numAn4PV2.Value);
+                set_newval(EAN4OUT1, (ushort)this.numAn4Out1.Value);
+                set_newval(EAN4OUT2, (ushort)this.numAn4Out2.Value);
 
-                set_newval(1029, (ushort)this.numRly1Reg.Value);
-                set_newval(1030, (ushort)this.numRly1On.Value);
-                set_newval(1031, (ushort)this.numRly1Off.Value);
-                set_newval(1032, (ushort)this.numRly2Reg.Value);
-                set_newval(1033, (ushort)this.numRly2On.Value);
-                set_newval(1034, (ushort)this.numRly2Off.Value);
+                set_newval(ERLY1REG, (ushort)this.numRly1Reg.Value);
+                set_newval(ERLY1ONSET, (ushort)this.numRly1On.Value);
+                set_newval(ERLY1OFFSET, (ushort)this.numRly1Off.Value);
+                set_newval(ERLY2REG, (ushort)this.numRly2Reg.Value);
+                set_newval(ERLY2ONSET, (ushort)this.numRly2On.Value);
+                set_newval(ERLY2OFFSET, (ushort)this.numRly2Off.Value);
 
-                set_newval(1018, (ushort)(this.cmbIPEnable.Text == "Enabled" ? 1 : 0));
-                set_newval(1019, (ushort)this.numIPAddr1.Value);
-                set_newval(1020, (ushort)this.numIPAddr2.Value);
-                set_newval(1021, (ushort)this.numIPAddr3.Value);
-                set_newval(1022, (ushort)this.numIPAddr4.Value);
-                set_newval(1023, (ushort)this.numIPNM1.Value);
-                set_newval(1024, (ushort)this.numIPNM2.Value);
-                set_newval(1025, (ushort)this.numIPNM3.Value);
-                set_newval(1026, (ushort)this.numIPNM4.Value);
-                set_newval(1027, (ushort)this.numIPPort.Value);
-                set_newval(1063, (ushort)this.numIPPort2.Value);
+                set_newval(EMODBUSIPEN, (ushort)(this.cmbIPEnable.Text == "Enabled" ? 1 : 0));
+                set_newval(EMODBUSIP1, (ushort)this.numIPAddr1.Value);
+                set_newval(EMODBUSIP2, (ushort)this.numIPAddr2.Value);
+                set_newval(EMODBUSIP3, (ushort)this.numIPAddr3.Value);
+                set_newval(EMODBUSIP4, (ushort)this.numIPAddr4.Value);
+                set_newval(EMODBUSNM1, (ushort)this.numIPNM1.Value);
+                set_newval(EMODBUSNM2, (ushort)this.numIPNM2.Value);
+                set_newval(EMODBUSNM3, (ushort)this.numIPNM3.Value);
+                set_newval(EMODBUSNM4, (ushort)this.numIPNM4.Value);
+                set_newval(EMODBUSIPPORT, (ushort)this.numIPPort.Value);
+                set_newval(EMODBUSIPPORT2, (ushort)this.numIPPort2.Value);
 
-                set_newval(1070, (ushort)this.num1Reg1.Value);
-                set_newval(1071, (ushort)this.num1Reg2.Value);
-                set_newval(1072, (ushort)this.num1Reg3.Value);
-                set_newval(1073, (ushort)this.num1Reg4.Value);
-                set_newval(1074, (ushort)this.num1Reg5.Value);
-                set_newval(1075, (ushort)this.num1Reg6.Value);
-                set_newval(1076, (ushort)this.num1Reg7.Value);
-                set_newval(1077, (ushort)this.num1Reg8.Value);
-                set_newval(1078, (ushort)this.num1Reg9.Value);
-                set_newval(1079, (ushort)this.num1Reg10.Value);
-                set_newval(1080, (ushort)this.num1Reg11.Value);
-                set_newval(1081, (ushort)this.num1Reg12.Value);
+                set_newval(ECITIPOLL1_1, (ushort)this.num1Reg1.Value);
+                set_newval(ECITIPOLL1_2, (ushort)this.num1Reg2.Value);
+                set_newval(ECITIPOLL1_3, (ushort)this.num1Reg3.Value);
+                set_newval(ECITIPOLL1_4, (ushort)this.num1Reg4.Value);
+                set_newval(ECITIPOLL1_5, (ushort)this.num1Reg5.Value);
+                set_newval(ECITIPOLL1_6, (ushort)this.num1Reg6.Value);
+                set_newval(ECITIPOLL1_7, (ushort)this.num1Reg7.Value);
+                set_newval(ECITIPOLL1_8, (ushort)this.num1Reg8.Value);
+                set_newval(ECITIPOLL1_9, (ushort)this.num1Reg9.Value);
+                set_newval(ECITIPOLL1_10, (ushort)this.num1Reg10.Value);
+                set_newval(ECITIPOLL1_11, (ushort)this.num1Reg11.Value);
+                set_newval(ECITIPOLL1_12, (ushort)this.num1Reg12.Value);
 
-                set_newval(1082, (ushort)this.num2Reg1.Value);
-                set_newval(1083, (ushort)this.num2Reg2.Value);
-                set_newval(1084, (ushort)this.num2Reg3.Value);
-                set_newval(1085, (ushort)this.num2Reg4.Value);
-                set_newval(1086, (ushort)this.num2Reg5.Value);
-                set_newval(1087, (ushort)this.num2Reg6.Value);
-                set_newval(1088, (ushort)this.num2Reg7.Value);
-                set_newval(1089, (ushort)this.num2Reg8.Value);
-                set_newval(1090, (ushort)this.num2Reg9.Value);
-                set_newval(1091, (ushort)this.num2Reg10.Value);
-                set_newval(1092, (ushort)this.num2Reg11.Value);
-                set_newval(1093, (ushort)this.num2Reg12.Value);
+                set_newval(ECITIPOLL2_1, (ushort)this.num2Reg1.Value);
+                set_newval(ECITIPOLL2_2, (ushort)this.num2Reg2.Value);
+                set_newval(ECITIPOLL2_3, (ushort)this.num2Reg3.Value);
+                set_newval(ECITIPOLL2_4, (ushort)this.num2Reg4.Value);
+                set_newval(ECITIPOLL2_5, (ushort)this.num2Reg5.Value);
+                set_newval(ECITIPOLL2_6, (ushort)this.num2Reg6.Value);
+                set_newval(ECITIPOLL2_7, (ushort)this.num2Reg7.Value);
+                set_newval(ECITIPOLL2_8, (ushort)this.num2Reg8.Value);
+                set_newval(ECITIPOLL2_9, (ushort)this.num2Reg9.Value);
+                set_newval(ECITIPOLL2_10, (ushort)this.num2Reg10.Value);
+                set_newval(ECITIPOLL2_11, (ushort)this.num2Reg11.Value);
+                set_newval(ECITIPOLL2_12, (ushort)this.num2Reg12.Value);
 
-                set_newval(1094, (ushort)this.num3Reg1.Value);
-                set_newval(1095, (ushort)this.num3Reg2.Value);
-                set_newval(1096, (ushort)this.num3Reg3.Value);
-                set_newval(1097, (ushort)this.num3Reg4.Value);
-                set_newval(1098, (ushort)this.num3Reg5.Value);
-                set_newval(1099, (ushort)this.num3Reg6.Value);
-                set_newval(1100, (ushort)this.num3Reg7.Value);
-                set_newval(1101, (ushort)this.num3Reg8.Value);
-                set_newval(1102, (ushort)this.num3Reg9.Value);
-                set_newval(1103, (ushort)this.num3Reg10.Value);
-                set_newval(1104, (ushort)this.num3Reg11.Value);
-                set_newval(1105, (ushort)this.num3Reg12.Value);
+                set_newval(ECITIPOLL3_1, (ushort)this.num3Reg1.Value);
+                set_newval(ECITIPOLL3_2, (ushort)this.num3Reg2.Value);
+                set_newval(ECITIPOLL3_3, (ushort)this.num3Reg3.Value);
+                set_newval(ECITIPOLL3_4, (ushort)this.num3Reg4.Value);
+                set_newval(ECITIPOLL3_5, (ushort)this.num3Reg5.Value);
+                set_newval(ECITIPOLL3_6, (ushort)this.num3Reg6.Value);
+                set_newval(ECITIPOLL3_7, (ushort)this.num3Reg7.Value);
+                set_newval(ECITIPOLL3_8, (ushort)this.num3Reg8.Value);
+                set_newval(ECITIPOLL3_9, (ushort)this.num3Reg9.Value);
+                set_newval(ECITIPOLL3_10, (ushort)this.num3Reg10.Value);
+                set_newval(ECITIPOLL3_11, (ushort)this.num3Reg11.Value);
+                set_newval(ECITIPOLL3_12, (ushort)this.num3Reg12.Value);
 
-                set_newval(1106, (ushort)this.numCitiPollID.Value);
-                set_newval(1108, (ushort)this.numCitiPollRate.Value);
-                set_newval(1107, (ushort)(this.cmbCitiEn.Text == "Enabled" ? 1 : 0));
+                set_newval(ECITIPOLLID, (ushort)this.numCitiPollID.Value);
+                set_newval(ECITIPOLLRATE, (ushort)this.numCitiPollRate.Value);
+                set_newval(ECITIPOLLENABLED, (ushort)(this.cmbCitiEn.Text == "Enabled" ? 1 : 0));
 
                 // Any baud text not listed below, including empty text, is sent as 38400. The
                 // chosen rate is mirrored into cmbMBBaud2, whose handler copies its selected index
                 // back to cmbMBBaud, so both combo boxes must list the rates in the same order.
                 if (cmbMBBaud.Text == "1200")
                 {
-                    set_newval(1017, 1200);
+                    set_newval(EMODBUSBAUD, 1200);
                     cmbMBBaud2.Text = "1200";
                 }
                 else if (cmbMBBaud.Text == "2400")
                 {
-                    set_newval(1017, 2400);
+                    set_newval(EMODBUSBAUD, 2400);
                     cmbMBBaud2.Text = "2400";
                 }
                 else if (cmbMBBaud.Text == "4800")
                 {
-                    set_newval(1017, 4800);
+                    set_newval(EMODBUSBAUD, 4800);
                     cmbMBBaud2.Text = "4800";
                 }
                 else if (cmbMBBaud.Text == "9600")
                 {
-                    set_newval(1017, 9600);
+                    set_newval(EMODBUSBAUD, 9600);
                     cmbMBBaud2.Text = "9600";
                 }
                 else if (cmbMBBaud.Text == "19200")
                 {
-                    set_newval(1017, 19200);
+                    set_newval(EMODBUSBAUD, 19200);
                     cmbMBBaud2.Text = "19200";
                 }
                 else if (cmbMBBaud.Text == "57600")
                 {
-                    set_newval(1017, 57600);
+                    set_newval(EMODBUSBAUD, 57600);
                     cmbMBBaud2.Text = "57600";
                 }
                 else
                 {
-                    set_newval(1017, 38400);
+                    set_newval(EMODBUSBAUD, 38400);
                     cmbMBBaud2.Text = "38400";
                 }
 
-                set_newval(1016, (ushort)this.numMBGap.Value);
+                set_newval(EMODBUSGAP, (ushort)this.numMBGap.Value);
                 // Setting the mirror control raises its ValueChanged, which writes the same value
                 // back. NumericUpDown raises ValueChanged only when the value actually changes, so
                 // this does not loop.
                 numMBGap2.Value = this.numMBGap.Value;
-                set_newval(1015, (ushort)this.numMBID.Value);
+                set_newval(EMODBUSID, (ushort)this.numMBID.Value);
                 numMBID2.Value = this.numMBID.Value;
 
                 if (cmbTooltype.Text == "5X")
                 {
-                    set_newval(1003, 1);
+                    set_newval(ETOOLTYPE, 1);
                 }
                 else if (cmbTooltype.Text == "2F")
                 {
-                    set_newval(1003, 9);
+                    set_newval(ETOOLTYPE, 9);
                 }
                 else
                 {
                     // Any other tool type text is staged only when it is plain digits in
                     // 0..65535. Other text leaves the unit's tool type as it is.
                     ushort toolType;
-                    if (ushort.TryParse(cmbTooltype.Text, out toolType)) set_newval(1003, toolType);
+                    if (ushort.TryParse(cmbTooltype.Text, out toolType)) set_newval(ETOOLTYPE, toolType);
                 }
 
                 // The pressure codes do not follow pressure order. Unlisted text falls back to 2,
                 // the same code as 1000.
                 if (cmbPSI.Text == "500")
                 {
-                    set_newval(1005, 5);
+                    set_newval(EPSIRANGE, PSI500);
                 }
                 else if (cmbPSI.Text == "1000")
                 {
-                    set_newval(1005, 2);
+                    set_newval(EPSIRANGE, PSI1000);
                 }
                 else if (cmbPSI.Text == "3000")
                 {
-                    set_newval(1005, 1);
+                    set_newval(EPSIRANGE, PSI3000);
                 }
                 else if (cmbPSI.Text == "5000")
                 {
-                    set_newval(1005, 0);
+                    set_newval(EPSIRANGE, PSI5000);
                 }
                 else if (cmbPSI.Text == "6000")
                 {
-                    set_newval(1005, 4);
+                    set_newval(EPSIRANGE, PSI6000);
                 }
                 else if (cmbPSI.Text == "8000")
                 {
-                    set_newval(1005, 3);
+                    set_newval(EPSIRANGE, PSI8000);
                 }
                 else if (cmbPSI.Text == "10000")
                 {
-                    set_newval(1005, 6);
+                    set_newval(EPSIRANGE, PSI10000);
                 }
                 else
                 {
-                    set_newval(1005, 2);
+                    set_newval(EPSIRANGE, PSI1000);
                 }
 
                 // Registers 110..117 take the volatile settings and 1110..1117 the static ones.
                 // Both blocks are written on every send.
-                set_newval(110, (ushort)numVolatile1.Value);
-                set_newval(111, (ushort)numVolatile2.Value);
-                set_newval(112, (ushort)numVolatile3.Value);
-                set_newval(113, (ushort)numVolatile4.Value);
-                set_newval(114, (ushort)numVolatile5.Value);
-                set_newval(115, (ushort)numVolatile6.Value);
-                set_newval(116, (ushort)numVolatile7.Value);
-                set_newval(117, (ushort)numVolatile8.Value);
-                set_newval(1110, (ushort)numStatic1.Value);
-                set_newval(1111, (ushort)numStatic2.Value);
-                set_newval(1112, (ushort)numStatic3.Value);
-                set_newval(1113, (ushort)numStatic4.Value);
-                set_newval(1114, (ushort)numStatic5.Value);
-                set_newval(1115, (ushort)numStatic6.Value);
-                set_newval(1116, (ushort)numStatic7.Value);
-                set_newval(1117, (ushort)numStatic8.Value);
+                set_newval(VUSERVOLATILE1, (ushort)numVolatile1.Value);
+                set_newval(VUSERVOLATILE2, (ushort)numVolatile2.Value);
+                set_newval(VUSERVOLATILE3, (ushort)numVolatile3.Value);
+                set_newval(VUSERVOLATILE4, (ushort)numVolatile4.Value);
+                set_newval(VUSERVOLATILE5, (ushort)numVolatile5.Value);
+                set_newval(VUSERVOLATILE6, (ushort)numVolatile6.Value);
+                set_newval(VUSERVOLATILE7, (ushort)numVolatile7.Value);
+                set_newval(VUSERVOLATILE8, (ushort)numVolatile8.Value);
+                set_newval(EUSERSTATIC1, (ushort)numStatic1.Value);
+                set_newval(EUSERSTATIC2, (ushort)numStatic2.Value);
+                set_newval(EUSERSTATIC3, (ushort)numStatic3.Value);
+                set_newval(EUSERSTATIC4, (ushort)numStatic4.Value);
+                set_newval(EUSERSTATIC5, (ushort)numStatic5.Value);
+                set_newval(EUSERSTATIC6, (ushort)numStatic6.Value);
+                set_newval(EUSERSTATIC7, (ushort)numStatic7.Value);
+                set_newval(EUSERSTATIC8, (ushort)numStatic8.Value);
 
                
                 // The site code must be exactly four characters. Longer text is cut to the first
@@ -242,10 +242,10 @@ namespace SRU2Config
                 // Each character is sent as its UTF-16 code, one per register. For example, "12"
                 // is padded to "1200" and sent as 49, 50, 48, 48.
                 char[] d = mtxtSite.Text.ToCharArray();
-                set_newval(1057, d[0]);
-                set_newval(1058, d[1]);
-                set_newval(1059, d[2]);
-                set_newval(1060, d[3]);
+                set_newval(ESITE1, d[0]);
+                set_newval(ESITE2, d[1]);
+                set_newval(ESITE3, d[2]);
+                set_newval(ESITE4, d[3]);
                 
             }
         }
@@ -563,22 +563,22 @@ namespace SRU2Config
         private void button6_Click(object sender, EventArgs e)
         {
             // This acts only when mbRegs[200] is above 38; otherwise the click does nothing.
-            if (mbRegs[200] > 38)
+            if (mbRegs[VSWVERSION] > 38)
             {
                 // This cycles register 1066 through 2989, 3499 and 0, and any other value restarts
                 // at 2989. The choice reads mbRegs, not the staged value, so repeated clicks stage
                 // the same next value until mbRegs changes.
-                if (mbRegs[1066] == 2989)
+                if (mbRegs[ECRAPMODE] == 2989)
                 {
-                    set_newval(1066, 3499);
+                    set_newval(ECRAPMODE, 3499);
                 }
-                else if (mbRegs[1066] == 3499)
+                else if (mbRegs[ECRAPMODE] == 3499)
                 {
-                    set_newval(1066, 0);
+                    set_newval(ECRAPMODE, 0);
                 }
                 else
                 {
-                    set_newval(1066, 2989);
+                    set_newval(ECRAPMODE, 2989);
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace SRU2Config
     {
         private Boolean showFactory = false;
         private Boolean showADCM = false;
-            private uint[] mbSerialUpdates = new uint[3];
+            private uint[] mbSerialUpdates = new uint[NUM_SERIAL];
         private uint mbEnetUpdates = 0;
         private Modbus mb = new Modbus();
         private ushort[] mbRegs = new ushort[65536];
@@ -47,7 +47,7 @@ namespace SRU2Config
         /// </summary>
         private void UpdateRegs(ushort[] results)
         {
-            if ((results[0] == 0x0000) && (results[1] == 0x0003))
+            if ((results[0] == Modbus.GOOD_PACKET) && (results[1] == 0x0003))
             {
                 System.Array.Copy(results, 4, mbRegs, results[2], results[3]);
             }
@@ -70,9 +70,9 @@ namespace SRU2Config
 
         private void PrintBuffs(ushort[] results)
         {
-            Console.WriteLine("tx: " + mb.GetString(1, 6));
-            Console.WriteLine("rx: " + mb.GetString(2, 6));
-            Console.WriteLine("res: " + mb.GetString(results, 6));
+            Console.WriteLine("tx: " + mb.GetString(Modbus.TX_BUFF, Modbus.mbHEX));
+            Console.WriteLine("rx: " + mb.GetString(Modbus.RX_BUFF, Modbus.mbHEX));
+            Console.WriteLine("res: " + mb.GetString(results, Modbus.mbHEX));
         }
 
         /// <summary>
@@ -98,17 +98,17 @@ namespace SRU2Config
             {
                 if (newTimeReady)
                 {
-                    bytecount = mb.SendCmd16(writer, id, 89, 6, newTime);
+                    bytecount = mb.SendCmd16(writer, id, VRTCYEAR, 6, newTime);
                     results = mb.GetModbusResponse(reader, bytecount);
                     UpdateRegs(results);
                     PrintBuffs(results);
-                    if (results[0] != 0x0000) return results;
+                    if (results[0] != Modbus.GOOD_PACKET) return results;
 
-                    bytecount = mb.SendCmd6(writer, id, 95, 54321);
+                    bytecount = mb.SendCmd6(writer, id, VRTCCOMMAND, 54321);
                     results = mb.GetModbusResponse(reader, bytecount);
                     UpdateRegs(results);
                     PrintBuffs(results);
-                    if (results[0] != 0x0000) return results;
+                    if (results[0] != Modbus.GOOD_PACKET) return results;
 
                     newTimeReady = false;
                 }
@@ -121,31 +121,31 @@ namespace SRU2Config
             results = mb.GetModbusResponse(reader, bytecount);
             UpdateRegs(results);
             PrintBuffs(results);
-            if (results[0] != 0x0000) return results;
+            if (results[0] != Modbus.GOOD_PACKET) return results;
 
             bytecount = mb.SendCmd3(writer, id, 100, 100);
             results = mb.GetModbusResponse(reader, bytecount);
             UpdateRegs(results);
             PrintBuffs(results);
-            if (results[0] != 0x0000) return results;
+            if (results[0] != Modbus.GOOD_PACKET) return results;
 
             bytecount = mb.SendCmd3(writer, id, 200, 50);
             results = mb.GetModbusResponse(reader, bytecount);
             UpdateRegs(results);
             PrintBuffs(results);
-            if (results[0] != 0x0000) return results;
+            if (results[0] != Modbus.GOOD_PACKET) return results;
 
             bytecount = mb.SendCmd3(writer, id, 1000, 100);
             results = mb.GetModbusResponse(reader, bytecount);
             UpdateRegs(results);
             PrintBuffs(results);
-            if (results[0] != 0x0000) return results;
+            if (results[0] != Modbus.GOOD_PACKET) return results;
 
             bytecount = mb.SendCmd3(writer, id, 1100, 51);
             results = mb.GetModbusResponse(reader, bytecount);
             UpdateRegs(results);
             PrintBuffs(results);
-            if (results[0] != 0x0000) return results;
+            if (results[0] != Modbus.GOOD_PACKET) return results;
 
             // Queued writes are grouped into Modbus function 16 bursts. Each burst starts at a
             // ready register and covers at most 100 registers. wrstart keeps moving to the last
@@ -195,7 +195,7 @@ namespace SRU2Config
                             // Ready flags are cleared only after the unit accepts the burst. If
                             // the write fails, every flag stays set and the whole queue is sent
                             // again next cycle.
-                            if (results[0] != 0x0000) return results;
+                            if (results[0] != Modbus.GOOD_PACKET) return results;
 
                             // The outer loop then carries on past the cleared flags, so each
                             // register is written at most once per cycle.
@@ -215,16 +215,16 @@ namespace SRU2Config
                 {
                     // Writes 48879 to register 1061 before the serial number, hardware version and
                     // type writes. These four replies are not checked one by one.
-                    bytecount = mb.SendCmd6(writer, id, (ushort)(1000 + 61), 48879);
+                    bytecount = mb.SendCmd6(writer, id, ELOCK, 48879);
                     results = mb.GetModbusResponse(reader, bytecount);
                     PrintBuffs(results);
-                    bytecount = mb.SendCmd6(writer, id, (ushort)(1000 + 0), newSRU2SN);
+                    bytecount = mb.SendCmd6(writer, id, ESERIALNUMBERUP, newSRU2SN);
                     results = mb.GetModbusResponse(reader, bytecount);
                     PrintBuffs(results);
-                    bytecount = mb.SendCmd6(writer, id, (ushort)(1000 + 62), newHWVersion);
+                    bytecount = mb.SendCmd6(writer, id, EHWVERSION, newHWVersion);
                     results = mb.GetModbusResponse(reader, bytecount);
                     PrintBuffs(results);
-                    bytecount = mb.SendCmd6(writer, id, (ushort)(1000 + 150), newSRU2Type);
+                    bytecount = mb.SendCmd6(writer, id, ESRU2TYPE, newSRU2Type);
                     results = mb.GetModbusResponse(reader, bytecount);
                     PrintBuffs(results);
 
@@ -232,17 +232,17 @@ namespace SRU2Config
                     // register 1014.
                     if (newSRU2FactoryClear)
                     {
-                        bytecount = mb.SendCmd6(writer, id, 1028, 22);
+                        bytecount = mb.SendCmd6(writer, id, ESETDEFAULTS, 22);
                         results = mb.GetModbusResponse(reader, bytecount);
                         PrintBuffs(results);
-                        bytecount = mb.SendCmd6(writer, id, 1014, 0);
+                        bytecount = mb.SendCmd6(writer, id, ERUNTIME, 0);
                         results = mb.GetModbusResponse(reader, bytecount);
                         PrintBuffs(results);
                     }
 
                     // Only the status of the last write in this group decides whether
                     // newSRU2SNReady is cleared. A failure earlier in the group is not seen here.
-                    if (results[0] != 0x0000) return results;
+                    if (results[0] != Modbus.GOOD_PACKET) return results;
 
                     newSRU2SNReady = false;
                 }
@@ -310,7 +310,7 @@ namespace SRU2Config
                         // A successful cycle marks the cache as valid. From then on,
                         // UpdateOnDeckDisplay may seed its editors and config bursts may fill gaps
                         // from mbRegs.
-                        if (results[0] == 0x0000)
+                        if (results[0] == Modbus.GOOD_PACKET)
                         {
                             mbEnetUpdates++;
                             mbRegsInited = true;
@@ -323,20 +323,20 @@ namespace SRU2Config
                         int sernum;
                         if(rbSerial232.Checked)
                         {
-                            sernum = 0;
+                            sernum = SERIAL_232;
                         }
                         else if (rbSerial485.Checked)
                         {
-                            sernum = 1;
+                            sernum = SERIAL_485;
                         }
                         else
                         {
-                            sernum = 2;
+                            sernum = SERIAL_USB;
                         }
 
                         // Closes the two serial ports that are not in use, so that switching the
                         // radio button frees their COM ports.
-                        for (int i = 0; i < 3; i++)
+                        for (int i = 0; i < NUM_SERIAL; i++)
                         {
                             if (i != sernum)
                             {
@@ -374,7 +374,7 @@ namespace SRU2Config
                             // old reply cannot be taken as the answer to this request.
                             mbSerialPorts[sernum].ReadExisting();
                             results = RunModbusCmds(mbSerialPorts[sernum].Write, mbSerialPorts[sernum].Read);
-                            if (results[0] == 0x0000)
+                            if (results[0] == Modbus.GOOD_PACKET)
                             {
                                 mbSerialUpdates[sernum]++;
                                 mbRegsInited = true;
@@ -383,13 +383,13 @@ namespace SRU2Config
                     else
                     {
                         results = new ushort[1];
-                        results[0] = 5;
+                        results[0] = Modbus.NO_COMM_PORT;
                     }
                 }
                 catch (Exception e)
                 {
                     results = new ushort[1];
-                    results[0] = 5;
+                    results[0] = Modbus.NO_COMM_PORT;
                     Console.WriteLine(e.ToString());
                 }
                 // The UI reads commStatus. It is 0 after a good cycle.
@@ -409,9 +409,9 @@ namespace SRU2Config
             ports = searchPorts();
             rbSerial232.Checked = true;
 
-            newSerialPorts = new SerialPort[3];
-            mbSerialPorts = new SerialPort[3];
-            for (int i = 0; i < 3; i++)
+            newSerialPorts = new SerialPort[NUM_SERIAL];
+            mbSerialPorts = new SerialPort[NUM_SERIAL];
+            for (int i = 0; i < NUM_SERIAL; i++)
             {
                 newSerialPorts[i] = new SerialPort();
                 newSerialPorts[i].PortName = "COM1";
@@ -463,110 +463,110 @@ namespace SRU2Config
             ushort vall;
 
             //update version number displays
-            val = mbRegs[200];
+            val = mbRegs[VSWVERSION];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtSRU2FW_user.Text = valm.ToString() + "." + vall.ToString();
             txtFW_user.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[202];
+            val = mbRegs[VDISPSWVERSION];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDispFW_user.Text = valm.ToString() + "." + vall.ToString();
 
             //update outputs
-            txtAn1Reg.Text = mbRegs[1035].ToString();
-            txtAn1PV1.Text = mbRegs[1036].ToString();
-            txtAn1PV2.Text = mbRegs[1037].ToString();
-            txtAn1Out1.Text = mbRegs[1038].ToString();
-            txtAn1Out2.Text = mbRegs[1039].ToString();
-            txtAn2Reg.Text = mbRegs[1040].ToString();
-            txtAn2PV1.Text = mbRegs[1041].ToString();
-            txtAn2PV2.Text = mbRegs[1042].ToString();
-            txtAn2Out1.Text = mbRegs[1043].ToString();
-            txtAn2Out2.Text = mbRegs[1044].ToString();
-            txtAn3Reg.Text = mbRegs[1045].ToString();
-            txtAn3PV1.Text = mbRegs[1046].ToString();
-            txtAn3PV2.Text = mbRegs[1047].ToString();
-            txtAn3Out1.Text = mbRegs[1048].ToString();
-            txtAn3Out2.Text = mbRegs[1049].ToString();
-            txtAn4Reg.Text = mbRegs[1050].ToString();
-            txtAn4PV1.Text = mbRegs[1051].ToString();
-            txtAn4PV2.Text = mbRegs[1052].ToString();
-            txtAn4Out1.Text = mbRegs[1053].ToString();
-            txtAn4Out2.Text = mbRegs[1054].ToString();
-            txtRly1Reg.Text = mbRegs[1029].ToString();
-            txtRly1On.Text = mbRegs[1030].ToString();
-            txtRly1Off.Text = mbRegs[1031].ToString();
-            txtRly2Reg.Text = mbRegs[1032].ToString();
-            txtRly2On.Text = mbRegs[1033].ToString();
-            txtRly2Off.Text = mbRegs[1034].ToString();
+            txtAn1Reg.Text = mbRegs[EAN1REG].ToString();
+            txtAn1PV1.Text = mbRegs[EAN1PV1].ToString();
+            txtAn1PV2.Text = mbRegs[EAN1PV2].ToString();
+            txtAn1Out1.Text = mbRegs[EAN1OUT1].ToString();
+            txtAn1Out2.Text = mbRegs[EAN1OUT2].ToString();
+            txtAn2Reg.Text = mbRegs[EAN2REG].ToString();
+            txtAn2PV1.Text = mbRegs[EAN2PV1].ToString();
+            txtAn2PV2.Text = mbRegs[EAN2PV2].ToString();
+            txtAn2Out1.Text = mbRegs[EAN2OUT1].ToString();
+            txtAn2Out2.Text = mbRegs[EAN2OUT2].ToString();
+            txtAn3Reg.Text = mbRegs[EAN3REG].ToString();
+            txtAn3PV1.Text = mbRegs[EAN3PV1].ToString();
+            txtAn3PV2.Text = mbRegs[EAN3PV2].ToString();
+            txtAn3Out1.Text = mbRegs[EAN3OUT1].ToString();
+            txtAn3Out2.Text = mbRegs[EAN3OUT2].ToString();
+            txtAn4Reg.Text = mbRegs[EAN4REG].ToString();
+            txtAn4PV1.Text = mbRegs[EAN4PV1].ToString();
+            txtAn4PV2.Text = mbRegs[EAN4PV2].ToString();
+            txtAn4Out1.Text = mbRegs[EAN4OUT1].ToString();
+            txtAn4Out2.Text = mbRegs[EAN4OUT2].ToString();
+            txtRly1Reg.Text = mbRegs[ERLY1REG].ToString();
+            txtRly1On.Text = mbRegs[ERLY1ONSET].ToString();
+            txtRly1Off.Text = mbRegs[ERLY1OFFSET].ToString();
+            txtRly2Reg.Text = mbRegs[ERLY2REG].ToString();
+            txtRly2On.Text = mbRegs[ERLY2ONSET].ToString();
+            txtRly2Off.Text = mbRegs[ERLY2OFFSET].ToString();
 
             //update comm displays
-            txtIPEnable.Text = (mbRegs[1018] == 1) ? "Enabled" : "Disabled";
-            txtIPAddr1.Text = mbRegs[1019].ToString();
-            txtIPAddr2.Text = mbRegs[1020].ToString();
-            txtIPAddr3.Text = mbRegs[1021].ToString();
-            txtIPAddr4.Text = mbRegs[1022].ToString();
-            txtIPNM1.Text = mbRegs[1023].ToString();
-            txtIPNM2.Text = mbRegs[1024].ToString();
-            txtIPNM3.Text = mbRegs[1025].ToString();
-            txtIPNM4.Text = mbRegs[1026].ToString();
-            txtIPPort.Text = mbRegs[1027].ToString();
-            txtIPPort2.Text = mbRegs[1063].ToString();
-            txtMBBaud.Text = mbRegs[1017].ToString();
-            txtMBGap.Text = mbRegs[1016].ToString();
-            txtMBID.Text = mbRegs[1015].ToString();
-            txtMBGap2.Text = mbRegs[1016].ToString();
-            txtMBBaud2.Text = mbRegs[1017].ToString();
-            txtMBID2.Text = mbRegs[1015].ToString();
+            txtIPEnable.Text = (mbRegs[EMODBUSIPEN] == 1) ? "Enabled" : "Disabled";
+            txtIPAddr1.Text = mbRegs[EMODBUSIP1].ToString();
+            txtIPAddr2.Text = mbRegs[EMODBUSIP2].ToString();
+            txtIPAddr3.Text = mbRegs[EMODBUSIP3].ToString();
+            txtIPAddr4.Text = mbRegs[EMODBUSIP4].ToString();
+            txtIPNM1.Text = mbRegs[EMODBUSNM1].ToString();
+            txtIPNM2.Text = mbRegs[EMODBUSNM2].ToString();
+            txtIPNM3.Text = mbRegs[EMODBUSNM3].ToString();
+            txtIPNM4.Text = mbRegs[EMODBUSNM4].ToString();
+            txtIPPort.Text = mbRegs[EMODBUSIPPORT].ToString();
+            txtIPPort2.Text = mbRegs[EMODBUSIPPORT2].ToString();
+            txtMBBaud.Text = mbRegs[EMODBUSBAUD].ToString();
+            txtMBGap.Text = mbRegs[EMODBUSGAP].ToString();
+            txtMBID.Text = mbRegs[EMODBUSID].ToString();
+            txtMBGap2.Text = mbRegs[EMODBUSGAP].ToString();
+            txtMBBaud2.Text = mbRegs[EMODBUSBAUD].ToString();
+            txtMBID2.Text = mbRegs[EMODBUSID].ToString();
 
             //update citipool displays
-            txt1Reg1.Text = mbRegs[1070].ToString();
-            txt1Reg2.Text = mbRegs[1071].ToString();
-            txt1Reg3.Text = mbRegs[1072].ToString();
-            txt1Reg4.Text = mbRegs[1073].ToString();
-            txt1Reg5.Text = mbRegs[1074].ToString();
-            txt1Reg6.Text = mbRegs[1075].ToString();
-            txt1Reg7.Text = mbRegs[1076].ToString();
-            txt1Reg8.Text = mbRegs[1077].ToString();
-            txt1Reg9.Text = mbRegs[1078].ToString();
-            txt1Reg10.Text = mbRegs[1079].ToString();
-            txt1Reg11.Text = mbRegs[1080].ToString();
-            txt1Reg12.Text = mbRegs[1081].ToString();
-            txt2Reg1.Text = mbRegs[1082].ToString();
-            txt2Reg2.Text = mbRegs[1083].ToString();
-            txt2Reg3.Text = mbRegs[1084].ToString();
-            txt2Reg4.Text = mbRegs[1085].ToString();
-            txt2Reg5.Text = mbRegs[1086].ToString();
-            txt2Reg6.Text = mbRegs[1087].ToString();
-            txt2Reg7.Text = mbRegs[1088].ToString();
-            txt2Reg8.Text = mbRegs[1089].ToString();
-            txt2Reg9.Text = mbRegs[1090].ToString();
-            txt2Reg10.Text = mbRegs[1091].ToString();
-            txt2Reg11.Text = mbRegs[1092].ToString();
-            txt2Reg12.Text = mbRegs[1093].ToString();
-            txt3Reg1.Text = mbRegs[1094].ToString();
-            txt3Reg2.Text = mbRegs[1095].ToString();
-            txt3Reg3.Text = mbRegs[1096].ToString();
-            txt3Reg4.Text = mbRegs[1097].ToString();
-            txt3Reg5.Text = mbRegs[1098].ToString();
-            txt3Reg6.Text = mbRegs[1099].ToString();
-            txt3Reg7.Text = mbRegs[1100].ToString();
-            txt3Reg8.Text = mbRegs[1101].ToString();
-            txt3Reg9.Text = mbRegs[1102].ToString();
-            txt3Reg10.Text = mbRegs[1103].ToString();
-            txt3Reg11.Text = mbRegs[1104].ToString();
-            txt3Reg12.Text = mbRegs[1105].ToString();
-            txtCitiPollID.Text = mbRegs[1106].ToString();
-            txtCitiPollRate.Text = mbRegs[1108].ToString();
-            txtCitiEn.Text = (mbRegs[1107] == 1) ? "Enabled" : "Disabled";
+            txt1Reg1.Text = mbRegs[ECITIPOLL1_1].ToString();
+            txt1Reg2.Text = mbRegs[ECITIPOLL1_2].ToString();
+            txt1Reg3.Text = mbRegs[ECITIPOLL1_3].ToString();
+            txt1Reg4.Text = mbRegs[ECITIPOLL1_4].ToString();
+            txt1Reg5.Text = mbRegs[ECITIPOLL1_5].ToString();
+            txt1Reg6.Text = mbRegs[ECITIPOLL1_6].ToString();
+            txt1Reg7.Text = mbRegs[ECITIPOLL1_7].ToString();
+            txt1Reg8.Text = mbRegs[ECITIPOLL1_8].ToString();
+            txt1Reg9.Text = mbRegs[ECITIPOLL1_9].ToString();
+            txt1Reg10.Text = mbRegs[ECITIPOLL1_10].ToString();
+            txt1Reg11.Text = mbRegs[ECITIPOLL1_11].ToString();
+            txt1Reg12.Text = mbRegs[ECITIPOLL1_12].ToString();
+            txt2Reg1.Text = mbRegs[ECITIPOLL2_1].ToString();
+            txt2Reg2.Text = mbRegs[ECITIPOLL2_2].ToString();
+            txt2Reg3.Text = mbRegs[ECITIPOLL2_3].ToString();
+            txt2Reg4.Text = mbRegs[ECITIPOLL2_4].ToString();
+            txt2Reg5.Text = mbRegs[ECITIPOLL2_5].ToString();
+            txt2Reg6.Text = mbRegs[ECITIPOLL2_6].ToString();
+            txt2Reg7.Text = mbRegs[ECITIPOLL2_7].ToString();
+            txt2Reg8.Text = mbRegs[ECITIPOLL2_8].ToString();
+            txt2Reg9.Text = mbRegs[ECITIPOLL2_9].ToString();
+            txt2Reg10.Text = mbRegs[ECITIPOLL2_10].ToString();
+            txt2Reg11.Text = mbRegs[ECITIPOLL2_11].ToString();
+            txt2Reg12.Text = mbRegs[ECITIPOLL2_12].ToString();
+            txt3Reg1.Text = mbRegs[ECITIPOLL3_1].ToString();
+            txt3Reg2.Text = mbRegs[ECITIPOLL3_2].ToString();
+            txt3Reg3.Text = mbRegs[ECITIPOLL3_3].ToString();
+            txt3Reg4.Text = mbRegs[ECITIPOLL3_4].ToString();
+            txt3Reg5.Text = mbRegs[ECITIPOLL3_5].ToString();
+            txt3Reg6.Text = mbRegs[ECITIPOLL3_6].ToString();
+            txt3Reg7.Text = mbRegs[ECITIPOLL3_7].ToString();
+            txt3Reg8.Text = mbRegs[ECITIPOLL3_8].ToString();
+            txt3Reg9.Text = mbRegs[ECITIPOLL3_9].ToString();
+            txt3Reg10.Text = mbRegs[ECITIPOLL3_10].ToString();
+            txt3Reg11.Text = mbRegs[ECITIPOLL3_11].ToString();
+            txt3Reg12.Text = mbRegs[ECITIPOLL3_12].ToString();
+            txtCitiPollID.Text = mbRegs[ECITIPOLLID].ToString();
+            txtCitiPollRate.Text = mbRegs[ECITIPOLLRATE].ToString();
+            txtCitiEn.Text = (mbRegs[ECITIPOLLENABLED] == 1) ? "Enabled" : "Disabled";
 
             //update tooltype display
-            if (mbRegs[1003] > 0)
+            if (mbRegs[ETOOLTYPE] > 0)
             {
                 // A tooltype register value of n selects combo item n-1. A value larger than the
                 // item count throws ArgumentOutOfRangeException.
-                txtTooltype.Text = cmbTooltype.Items[mbRegs[1003] - 1].ToString();
+                txtTooltype.Text = cmbTooltype.Items[mbRegs[ETOOLTYPE] - 1].ToString();
             }
             else
             {
@@ -574,21 +574,21 @@ namespace SRU2Config
             }
 
             //uothod comms indicator
-            switch (mbRegs[97])
+            switch (mbRegs[VALERTSTATE])
             {
-                case 0:
+                case ALERT_OK:
                     txtDHComms.Text = "OK";
                     break;
-                case 1:
+                case ALERT_INIT:
                     txtDHComms.Text = "Connecting";
                     break;
-                case 2:
+                case ALERT_OPEN:
                     txtDHComms.Text = "Open Circuit";
                     break;
-                case 3:
+                case ALERT_SHORT:
                     txtDHComms.Text = "Short Circuit";
                     break;
-                case 4:
+                case ALERT_DECODE:
                     txtDHComms.Text = "Lost";
                     break;
                 default:
@@ -597,27 +597,27 @@ namespace SRU2Config
             }
 
             //Update PSI Decimal Point Display
-            switch (mbRegs[1005])
+            switch (mbRegs[EPSIRANGE])
             {
-                case 5:
+                case PSI500:
                     txtPSI.Text = "500"; 
                     break;
-                case 2:
+                case PSI1000:
                     txtPSI.Text = "1000"; 
                     break;
-                case 1:
+                case PSI3000:
                     txtPSI.Text = "3000"; 
                     break;
-                case 0:
+                case PSI5000:
                     txtPSI.Text = "5000"; 
                     break;
-                case 4:
+                case PSI6000:
                     txtPSI.Text = "6000"; 
                     break;
-                case 3:
+                case PSI8000:
                     txtPSI.Text = "8000";
                     break;
-                case 6:
+                case PSI10000:
                     txtPSI.Text = "10000"; 
                     break;
                 default:
@@ -626,13 +626,13 @@ namespace SRU2Config
             }
 
             //Update Compatibility Mode
-            if (mbRegs[1066] == 2989)
+            if (mbRegs[ECRAPMODE] == 2989)
             {
                 textBoxCrap.Text = "Missing channels, low resolution, low accuracy GE Apollo VSD / grc compatibility mode. Call GE to upgrade VSD S/W to support ACE";
                 textBoxCrap.BackColor = System.Drawing.Color.PeachPuff; 
                 button6.Text = "Borets VSD downgrade";
             }
-            else if (mbRegs[1066] == 3499)
+            else if (mbRegs[ECRAPMODE] == 3499)
             {
                 textBoxCrap.Text = "Low resolution, missing channels, low accuracy Borets compatibility mode. Call Borets to upgrade VSD S/W to support ACE";
                 textBoxCrap.BackColor = System.Drawing.Color.Pink; 
@@ -645,114 +645,114 @@ namespace SRU2Config
                 textBoxCrap.BackColor = System.Drawing.Color.PaleGreen;
                 // When register 200 is 38 or less, button6 is not changed and keeps its previous
                 // text.
-                if (mbRegs[200] > 38)               // show for firmware 3.9 and higher
+                if (mbRegs[VSWVERSION] > 38)               // show for firmware 3.9 and higher
                     button6.Text = "GE Apollo VSD downgrade";
             }
 
             //update volatile displays
-            txtVolatile1.Text = mbRegs[110].ToString();
-            txtVolatile2.Text = mbRegs[111].ToString();
-            txtVolatile3.Text = mbRegs[112].ToString();
-            txtVolatile4.Text = mbRegs[113].ToString();
-            txtVolatile5.Text = mbRegs[114].ToString();
-            txtVolatile6.Text = mbRegs[115].ToString();
-            txtVolatile7.Text = mbRegs[116].ToString();
-            txtVolatile8.Text = mbRegs[117].ToString();
+            txtVolatile1.Text = mbRegs[VUSERVOLATILE1].ToString();
+            txtVolatile2.Text = mbRegs[VUSERVOLATILE2].ToString();
+            txtVolatile3.Text = mbRegs[VUSERVOLATILE3].ToString();
+            txtVolatile4.Text = mbRegs[VUSERVOLATILE4].ToString();
+            txtVolatile5.Text = mbRegs[VUSERVOLATILE5].ToString();
+            txtVolatile6.Text = mbRegs[VUSERVOLATILE6].ToString();
+            txtVolatile7.Text = mbRegs[VUSERVOLATILE7].ToString();
+            txtVolatile8.Text = mbRegs[VUSERVOLATILE8].ToString();
 
-            txtStatic1.Text = mbRegs[1110].ToString();
-            txtStatic2.Text = mbRegs[1111].ToString();
-            txtStatic3.Text = mbRegs[1112].ToString();
-            txtStatic4.Text = mbRegs[1113].ToString();
-            txtStatic5.Text = mbRegs[1114].ToString();
-            txtStatic6.Text = mbRegs[1115].ToString();
-            txtStatic7.Text = mbRegs[1116].ToString();
-            txtStatic8.Text = mbRegs[1117].ToString();
+            txtStatic1.Text = mbRegs[EUSERSTATIC1].ToString();
+            txtStatic2.Text = mbRegs[EUSERSTATIC2].ToString();
+            txtStatic3.Text = mbRegs[EUSERSTATIC3].ToString();
+            txtStatic4.Text = mbRegs[EUSERSTATIC4].ToString();
+            txtStatic5.Text = mbRegs[EUSERSTATIC5].ToString();
+            txtStatic6.Text = mbRegs[EUSERSTATIC6].ToString();
+            txtStatic7.Text = mbRegs[EUSERSTATIC7].ToString();
+            txtStatic8.Text = mbRegs[EUSERSTATIC8].ToString();
 
             //update uothod displays
-            val = mbRegs[0];
+            val = mbRegs[VDHVALUE1];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDHValue1.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[38];
+            val = mbRegs[VHDHVALUE1];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHDHValue1.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[1006];
+            val = mbRegs[EHEDHVALUE1];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHEDHValue1.Text = valm.ToString() + "." + vall.ToString();
 
-            txtDHValue2.Text = mbRegs[1].ToString();
-            txtHDHValue2.Text = mbRegs[39].ToString();
-            txtHEDHValue2.Text = mbRegs[1007].ToString();
+            txtDHValue2.Text = mbRegs[VDHVALUE2].ToString();
+            txtHDHValue2.Text = mbRegs[VHDHVALUE2].ToString();
+            txtHEDHValue2.Text = mbRegs[EHEDHVALUE2].ToString();
 
-            val = mbRegs[2];
+            val = mbRegs[VDHVALUE3];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDHValue3.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[40];
+            val = mbRegs[VHDHVALUE3];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHDHValue3.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[1008];
+            val = mbRegs[EHEDHVALUE3];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHEDHValue3.Text = valm.ToString() + "." + vall.ToString();
 
-            val = mbRegs[3];
+            val = mbRegs[VDHVALUE4];
             // Example: a register value of 12345 becomes 12, then remainder 345, and shows as
             // "12.345". The D3 format keeps leading zeros, so 7 shows as "0.007".
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtDHValue4.Text = valm.ToString() + "." + vall.ToString("D3");
-            val = mbRegs[41];
+            val = mbRegs[VHDHVALUE4];
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtHDHValue4.Text = valm.ToString() + "." + vall.ToString("D3");
-            val = mbRegs[1009];
+            val = mbRegs[EHEDHVALUE4];
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtHEDHValue4.Text = valm.ToString() + "." + vall.ToString("D3");
 
-            val = mbRegs[4];
+            val = mbRegs[VDHVALUE5];
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtDHValue5.Text = valm.ToString() + "." + vall.ToString("D3");
-            val = mbRegs[42];
+            val = mbRegs[VHDHVALUE5];
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtHDHValue5.Text = valm.ToString() + "." + vall.ToString("D3");
-            val = mbRegs[1010];
+            val = mbRegs[EHEDHVALUE5];
             valm = (ushort)(val / 1000);
             vall = (ushort)(val % 1000);
             txtHEDHValue5.Text = valm.ToString() + "." + vall.ToString("D3");
 
-            txtDHValue6.Text = mbRegs[5].ToString();
-            txtHDHValue6.Text = mbRegs[43].ToString();
-            txtHEDHValue6.Text = mbRegs[1011].ToString();
+            txtDHValue6.Text = mbRegs[VDHVALUE6].ToString();
+            txtHDHValue6.Text = mbRegs[VHDHVALUE6].ToString();
+            txtHEDHValue6.Text = mbRegs[EHEDHVALUE6].ToString();
 
-            val = mbRegs[6];
+            val = mbRegs[VDHVALUE7];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDHValue7.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[44];
+            val = mbRegs[VHDHVALUE7];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHDHValue7.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[1012];
+            val = mbRegs[EHEDHVALUE7];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHEDHValue7.Text = valm.ToString() + "." + vall.ToString();
 
-            val = mbRegs[7];
+            val = mbRegs[VDHVALUE8];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDHValue8.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[45];
+            val = mbRegs[VHDHVALUE8];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHDHValue8.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[1013];
+            val = mbRegs[EHEDHVALUE8];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtHEDHValue8.Text = valm.ToString() + "." + vall.ToString();
@@ -760,9 +760,9 @@ namespace SRU2Config
 
 
 
-            if (mbRegs[1150] == 0x7AA3)
+            if (mbRegs[ESRU2TYPE] == ESRU2TYPE_PREMIUM)
             {
-                val = mbRegs[214];
+                val = mbRegs[VINSVALUE];
                 // Insulation is read only when the type register is 0x7AA3. Values are in kilohms,
                 // and the text clamps at both ends, above 60000 and below 50.
                 if (val > 60000)
@@ -778,9 +778,9 @@ namespace SRU2Config
             }
 
             //update site display
-            if ((mbRegs[1057] != 0x0000) && (mbRegs[1058] != 0x0000) && (mbRegs[1059] != 0x0000) && (mbRegs[1060] != 0x0000))
+            if ((mbRegs[ESITE1] != 0x0000) && (mbRegs[ESITE2] != 0x0000) && (mbRegs[ESITE3] != 0x0000) && (mbRegs[ESITE4] != 0x0000))
             {
-                char[] charchars = new[] { (char)mbRegs[1057], (char)mbRegs[1058], (char)mbRegs[1059], (char)mbRegs[1060] };
+                char[] charchars = new[] { (char)mbRegs[ESITE1], (char)mbRegs[ESITE2], (char)mbRegs[ESITE3], (char)mbRegs[ESITE4] };
                 txtSite.Text = new string(charchars);
             }
             else
@@ -789,30 +789,30 @@ namespace SRU2Config
             }
 
             //update SRU2 S/N and firmware version
-            txtSRU2SNNowUser.Text = mbRegs[201].ToString("D");
-            txtHWVersion.Text = mbRegs[1062].ToString("D");
-            txtSRU2SNNowFactory.Text = mbRegs[201].ToString("D");
-            val = mbRegs[200];
+            txtSRU2SNNowUser.Text = mbRegs[VSERIALNUMBERUP].ToString("D");
+            txtHWVersion.Text = mbRegs[EHWVERSION].ToString("D");
+            txtSRU2SNNowFactory.Text = mbRegs[VSERIALNUMBERUP].ToString("D");
+            val = mbRegs[VSWVERSION];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtSRU2FW_factory.Text = valm.ToString() + "." + vall.ToString();
-            val = mbRegs[202];
+            val = mbRegs[VDISPSWVERSION];
             valm = (ushort)(val / 10);
             vall = (ushort)(val % 10);
             txtDispFW_factory.Text = valm.ToString() + "." + vall.ToString();
 
             //update low pass filter, target
-            txtLPF.Text = mbRegs[1001].ToString();
-            txtTarget.Text = mbRegs[1004].ToString();
-            txtSetVoltageRam.Text = mbRegs[9].ToString();
-            txtSetVoltageEE.Text = mbRegs[1002].ToString();
+            txtLPF.Text = mbRegs[ELPFFREQ].ToString();
+            txtTarget.Text = mbRegs[ETARGETRATIO].ToString();
+            txtSetVoltageRam.Text = mbRegs[VSETVOLTAGE].ToString();
+            txtSetVoltageEE.Text = mbRegs[ESETVOLTAGE].ToString();
 
             //update sru2 type
-            txtSRU2Type.Text = (mbRegs[1150] == 0xA1B2) ? "Light" : "Standard";
-            if (mbRegs[1150] == 0xA1B2) txtSRU2Type.Text = "Light";
-            if (mbRegs[1150] == 0x9999) txtSRU2Type.Text = "Standard";
-            if (mbRegs[1150] == 0x7AA3) txtSRU2Type.Text = "SRU2/3 with Insulation Monitoring";
-            if (mbRegs[1150] == 0x4321) txtSRU2Type.Text = "ADCM - Advanced Data Communication Module";
+            txtSRU2Type.Text = (mbRegs[ESRU2TYPE] == ESRU2TYPE_LIGHT) ? "Light" : "Standard";
+            if (mbRegs[ESRU2TYPE] == ESRU2TYPE_LIGHT) txtSRU2Type.Text = "Light";
+            if (mbRegs[ESRU2TYPE] == ESRU2TYPE_STANDARD) txtSRU2Type.Text = "Standard";
+            if (mbRegs[ESRU2TYPE] == ESRU2TYPE_PREMIUM) txtSRU2Type.Text = "SRU2/3 with Insulation Monitoring";
+            if (mbRegs[ESRU2TYPE] == ESRU2TYPE_ADCM) txtSRU2Type.Text = "ADCM - Advanced Data Communication Module";
         }
 
         /// <summary>
