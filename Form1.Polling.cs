@@ -148,7 +148,7 @@ namespace SRU2Config
             if (results[0] != Modbus.GOOD_PACKET) return results;
 
             // Queued writes are grouped into Modbus function 16 bursts. Each burst starts at a
-            // ready register and covers at most 100 registers. wrstart keeps moving to the last
+            // ready register and covers at most 100 registers. wrlast keeps moving to the last
             // ready register seen in the window. Gaps between ready registers are filled with the
             // cached mbRegs values once a read has succeeded. Before that, the burst is cut short
             // at the first gap.
@@ -160,7 +160,7 @@ namespace SRU2Config
                     {
                         if (newConfigRegReady[rp])
                         {
-                            int wrstart = rp;
+                            int wrlast = rp;
                             int wrend = rp + 100;
                             // Worked example with mbRegsInited true and ready flags set at 1015
                             // and 1017. The burst covers 1015..1017, and 1016 is taken from
@@ -182,12 +182,12 @@ namespace SRU2Config
                                 }
                                 else
                                 {
-                                    wrstart = rs;
+                                    wrlast = rs;
                                 }
                             }
                             // The burst length runs from rp through the last ready register, gaps
                             // included.
-                            ushort[] outvals = new ushort[wrstart - rp + 1];
+                            ushort[] outvals = new ushort[wrlast - rp + 1];
                             Array.Copy(newConfigRegValue, rp, outvals, 0, outvals.Length);
                             bytecount = mb.SendCmd16(writer, id, (ushort)(rp), (ushort)(outvals.Length), outvals);
                             results = mb.GetModbusResponse(reader, bytecount);
@@ -291,7 +291,6 @@ namespace SRU2Config
                             mbTcpPort = new TcpClient();
                             mbTcpPort.ReceiveTimeout = newTcpPort.ReceiveTimeout;
                             IAsyncResult result = mbTcpPort.BeginConnect(mbIpPort.Address, mbIpPort.Port, null, null);
-                            WaitHandle wHandle = result.AsyncWaitHandle;
                             try
                             {
                                 if (result.AsyncWaitHandle.WaitOne(1000, false))
@@ -780,8 +779,8 @@ namespace SRU2Config
             //update site display
             if ((mbRegs[ESITE1] != 0x0000) && (mbRegs[ESITE2] != 0x0000) && (mbRegs[ESITE3] != 0x0000) && (mbRegs[ESITE4] != 0x0000))
             {
-                char[] charchars = new[] { (char)mbRegs[ESITE1], (char)mbRegs[ESITE2], (char)mbRegs[ESITE3], (char)mbRegs[ESITE4] };
-                txtSite.Text = new string(charchars);
+                char[] siteChars = new[] { (char)mbRegs[ESITE1], (char)mbRegs[ESITE2], (char)mbRegs[ESITE3], (char)mbRegs[ESITE4] };
+                txtSite.Text = new string(siteChars);
             }
             else
             {
@@ -846,10 +845,7 @@ namespace SRU2Config
         /// </summary>
         private void UpdateOnDeckDisplay(Control current, Control ondeck, ushort address, decimal nummin, decimal nummax, decimal numinc, int numplaces, string initstring)
         {
-            Color cwhite = Color.White;
-            Color clgreen = Color.LightGreen;
-
-            ondeck.BackColor = (ondeck.Text == current.Text) ? cwhite : clgreen;
+            ondeck.BackColor = (ondeck.Text == current.Text) ? Color.White : Color.LightGreen;
 
             if (mbRegsInited && !mbOndecksInited[address])
             {
