@@ -246,7 +246,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)1;
+            txbuff[1] = 1;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -288,7 +288,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)2;
+            txbuff[1] = 2;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -325,7 +325,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)3;
+            txbuff[1] = 3;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -365,7 +365,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)4;
+            txbuff[1] = 4;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -404,7 +404,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)5;
+            txbuff[1] = 5;
 
             // Start Address
             txbuff[2] = (byte)(coilAddress >> 8);
@@ -442,7 +442,7 @@ namespace SRU2Config
 
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)6;
+            txbuff[1] = 6;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -485,7 +485,7 @@ namespace SRU2Config
             expLen = 8;
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)15;
+            txbuff[1] = 15;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -547,7 +547,7 @@ namespace SRU2Config
             expLen = 8;
             txbuff[0] = modbusid;
 
-            txbuff[1] = (byte)16;
+            txbuff[1] = 16;
 
             // Start Address
             txbuff[2] = (byte)(addressBegin >> 8);
@@ -691,7 +691,6 @@ namespace SRU2Config
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
-                        start = rxbuff[2];
                         numRegs = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
                         for (i = 0; i < numRegs; i++)
@@ -715,7 +714,6 @@ namespace SRU2Config
                         mbVal[2] = (ushort)((txbuff[2] << 8) + txbuff[3]);
                         mbVal[3] = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
-                        start = rxbuff[2];
                         numRegs = (ushort)((txbuff[4] << 8) + txbuff[5]);
 
                         for (i = 0; i < numRegs; i++)
@@ -883,7 +881,6 @@ namespace SRU2Config
             int i, j;
 
             ushort tmp2, work_reg;
-            byte[] work_bytes = new byte[2];
 
             work_reg = 0xffff;
 
